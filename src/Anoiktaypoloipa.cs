@@ -1,5 +1,4 @@
 using ADGV;
-using MetroFramework.Forms;
 using Padding = System.Windows.Forms.Padding;
 using System;
 using System.ComponentModel;
@@ -57,7 +56,12 @@ namespace zallelio.UI
                 SqlCommand cmm = new SqlCommand(selectstr, mycon22);
                 SqlDataAdapter dr = new SqlDataAdapter(cmm);
                 dr.Fill(dt);
+                // Mono's DataGridView fails with "Index was out of range" when it sizes the columns
+                // to all cells while the binding is still adding them, so sizing waits until they
+                // are all in.
+                dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
                 dataGridView1.DataSource = dt;
+                dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 
                 //-------------------------------------------------------------------
 

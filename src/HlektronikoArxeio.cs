@@ -6,7 +6,6 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using zallelio.UI;
 using MetroFramework;
-using MetroFramework.Forms;
 
 namespace zallelio.UI
 {

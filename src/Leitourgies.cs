@@ -8,36 +8,21 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Net.NetworkInformation;
 using Zeroit.Framework.Button;
-using FoxLearn.License;
-using zallelio.Customers;
-using zallelio.Suppliers;
-using DevExpress.Xpo;
 using System.Timers;
 using zallelio.Setttings;
-using DevExpress.Xpo.DB;
-using zallelio.Succes;
 using zallelio;
 using System.Linq.Expressions;
-using AdvancedDataGridView;
-using CircularProgressBar;
-using MaterialSkin;
-using MaterialSkin.Controls;
 using MetroFramework.Controls;
 using QRCoder;
 using QRCoder.Exceptions;
-using SKGL;
 using System.Net.Http;
 using zallelio.UI;
-using static Dapper.SqlMapper;
 using TextBox = System.Windows.Forms.TextBox;
 using Label = System.Windows.Forms.Label;
-using zallelio.AADE;
 using System.Drawing.Text;
 using System.Management;
 using System.Security.Policy;
 using System.Security.Principal;
-using LiveCharts;
-using LiveCharts.Wpf;
 
 namespace zallelio.UI
 {
@@ -169,6 +154,8 @@ namespace zallelio.UI
 
         private void zeroitGlassButton18_Click(object sender, EventArgs e)
         {
+            HlektronikoArxeio r = new HlektronikoArxeio();
+            r.Show();
         }
 
         private void zeroitGlassButton19_Click(object sender, EventArgs e)
@@ -224,7 +211,7 @@ namespace zallelio.UI
             // restart, not only for this session.
             Properties.Settings.Default.metasximatismos = "";
             Properties.Settings.Default.Save();
-            Programmatismos r = new Programmatismos();
+            POS_Invoice r = new POS_Invoice();
             r.Show();
         }
 

@@ -1,5 +1,4 @@
 using System;
-using Dapper;
 using ZXing;
 using System.Web;
 using System.Linq;
@@ -14,8 +13,6 @@ using System.Windows.Forms;
 using Zeroit.Framework.Button;
 using zallelio.Setttings;
 using zallelio.UI;
-using zallelio.MODEL;
-using zallelio.LOGIC;
 using zallelio.DAL;
 using QRCoder;
 using QRCoder.Extensions;
@@ -34,8 +31,6 @@ namespace zallelio.UI
         {
 
             
-            // The base control-creation step runs before the load code touches any controls.
-            OnCreateControl();
             lblneoypol.Visible = false;
       
             txtBarcode.Focus();

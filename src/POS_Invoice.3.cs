@@ -8,13 +8,8 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using FoxLearn.License; // Active Key .dll
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using zallelio.UI;
 using QRCoder;
-using static MetroFramework.Drawing.MetroPaint;
-using Document = iTextSharp.text.Document;
 
 namespace zallelio.UI
 {

@@ -1,5 +1,3 @@
-using MaterialSkin;
-using MaterialSkin.Controls;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -15,7 +13,6 @@ using System.Web;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
-using Button = Zeroit.Framework.Button.ZeroitButton;
 
 namespace zallelio.UI
 {

@@ -8,8 +8,6 @@ namespace zallelio.UI
 {
     public partial class POS_Invoice : Form
     {
-        private Label lblOnoma;
-
         /// <summary>
         /// PrintPage handler for the narrow receipt. Everything is drawn on one page with a running
         /// offsetY, and nothing sets HasMorePages, so lines that run past the page bottom are cut

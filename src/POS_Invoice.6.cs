@@ -1,5 +1,3 @@
-using Dapper;
-using FoxLearn.License;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;

@@ -1,8 +1,4 @@
-using zallelio.Backoffice;
-using zallelio.Classes;
 using zallelio.Properties;
-using zallelio.Reports;
-using zallelio.WinForms;
 using QRCoder;
 using System;
 using System.Data;
@@ -27,7 +23,7 @@ namespace zallelio.UI
             // screen and then closes this one.
             if (e.KeyCode == Keys.F12)
             {
-                Button4_Click(sender, e);
+                button9_Click(sender, e);
             }
 
             if (e.KeyCode == Keys.Escape)

@@ -1,10 +1,6 @@
-using Dapper;
-using FoxLearn.License;
 using MetroFramework;
 using zallelio.BLL;
 using zallelio.DAL;
-using zallelio.Models;
-using zallelio.Others;
 using QRCoder;
 using System;
 using System.Collections.Generic;
@@ -39,20 +35,10 @@ namespace zallelio.UI
         /// Every data-access and business-layer helper is created once per form instance and lives
         /// as long as the form, so any state they keep is shared by all operations on this screen.
         /// </summary>
-        zallelio.DAL.CustomersDAL dcDAL = new DAL.CustomersDAL();
-        zallelio.DAL.ProductsDAL pDAL = new DAL.ProductsDAL();
-        zallelio.DAL.UserDAL userDAL = new DAL.UserDAL();
-        zallelio.DAL.InvoiceDAL idal = new DAL.InvoiceDAL();
-        zallelio.DAL.InvoiceDetailDAL tdDAL = new DAL.InvoiceDetailDAL();
-
-        zallelio.BLL.ProdRepBLL prep = new BLL.ProdRepBLL();
-        zallelio.DAL.ProdRepDAL prepDAL = new DAL.ProdRepDAL();
+        zallelio.DAL.subCategoriesDAL pDAL = new DAL.subCategoriesDAL();
 
         zallelio.BLL.invoiceRepBLL ak = new BLL.invoiceRepBLL();
         zallelio.DAL.invoiceRepDAL akdal = new DAL.invoiceRepDAL();
-
-        zallelio.DAL.PosRepDAL posrepdal = new DAL.PosRepDAL();
-        zallelio.BLL.PosRepBLL posRepBLL = new BLL.PosRepBLL();
 
         zallelio.DAL.Mon_MetrDAL mdal = new DAL.Mon_MetrDAL();
 
@@ -142,13 +128,11 @@ namespace zallelio.UI
         private System.Windows.Forms.PictureBox pictureBox7;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.TextBox txtDiscountEuro;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.Label label38;
         private System.Windows.Forms.TextBox txtTotal;
         private System.Windows.Forms.Label label39;
@@ -164,27 +148,21 @@ namespace zallelio.UI
         private System.Windows.Forms.Button btnSearch;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Button button12;
-        private System.Windows.Forms.ComboBox comboBox3;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.ComboBox comboBox1;
         private System.Windows.Forms.Label label28;
         private System.Windows.Forms.TextBox textBox16;
         private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.TextBox txtQuantity;
         private System.Windows.Forms.PictureBox pictureBox5;
         private System.Windows.Forms.TextBox txtBarcode;
         private System.Windows.Forms.Label label44;
-        private System.Windows.Forms.TextBox txtTaxRate;
         private System.Windows.Forms.Label label27;
-        private System.Windows.Forms.TextBox txtPrice;
         private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.TextBox txtProductName;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.PictureBox pictureBox8;
         private System.Windows.Forms.PictureBox pictureBox3;
-        private System.Windows.Forms.TextBox txtPrinter;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.PictureBox pictureBox9;
         private System.Windows.Forms.Label label42;
@@ -203,7 +181,6 @@ namespace zallelio.UI
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.TextBox textBox17;
-        private System.Windows.Forms.Button button2;
         private System.Windows.Forms.Label lbldieythinsiypok;
         private System.Windows.Forms.Label lblepaggelma;
         private System.Windows.Forms.Label lblOnoma;
@@ -234,7 +211,6 @@ namespace zallelio.UI
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Button button15;
         private System.Windows.Forms.ComboBox comboBox4;
-        private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label lbl50;
         private System.Windows.Forms.Label lbl51;
         private System.Windows.Forms.Label lbl52;
@@ -265,14 +241,11 @@ namespace zallelio.UI
         private System.Windows.Forms.PictureBox pictureBox11;
         private System.Windows.Forms.Button button14;
         private System.Windows.Forms.Label lblektipotis;
-        private System.Windows.Forms.Label lblkwdikos;
         private System.Windows.Forms.Label label46;
         private System.Windows.Forms.TextBox textBox2;
         private System.Windows.Forms.Button button16;
         private System.Windows.Forms.Label label48;
         private System.Windows.Forms.Label label47;
-        private System.Windows.Forms.TextBox txtEkptEuro;
-        private System.Windows.Forms.TextBox txtEkptPerCent;
         private System.Windows.Forms.Label lblproigypol;
         private System.Windows.Forms.Label label51;
         private System.Windows.Forms.Label lblneoypol;
@@ -281,14 +254,12 @@ namespace zallelio.UI
         private System.Windows.Forms.Label label52;
         private System.Windows.Forms.Label label53;
         private System.Windows.Forms.Label label54;
-        private System.Windows.Forms.DataGridView dataGridView2;
         private System.Windows.Forms.Label label55;
         private System.Windows.Forms.Label label56;
         private System.Windows.Forms.Label lblmetasximatismos;
         private System.Windows.Forms.Label lblSeira;
         private System.Windows.Forms.Label lblarithmos;
         private System.Windows.Forms.Timer timer2;
-        private System.Windows.Forms.PictureBox pictureBox12;
         /// <summary>
         /// The per-rate grids follow the same suffix convention as the lists and sums above; dgv9
         /// and dgv17 have no matching txt or lbl control, so their totals appear only in the grid.

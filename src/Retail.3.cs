@@ -1,4 +1,3 @@
-using MetroFramework.Forms;
 using QRCoder;
 using System;
 using System.Data.SqlClient;
@@ -11,10 +10,7 @@ using System.Management;
 using MetroFramework;
 using ZXing.Common;
 using ZXing;
-using MaterialSkin;
-using MaterialSkin.Controls;
 using System.Timers;
-using FoxLearn.License;
 
 namespace zallelio.UI
 {

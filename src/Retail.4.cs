@@ -6,7 +6,7 @@ namespace zallelio.UI
     /// Checkout form holding the receipt print handlers. Both layouts read the text shown in the
     /// form's controls at print time, so the controls must be filled before printing starts.
     /// </summary>
-    public class Retail : Form
+    public partial class Retail : Form
     {
         private Button sender;
         private TextBox txtTotal;

@@ -1,4 +1,3 @@
-using FoxLearn.License;
 using System;
 using System.Drawing;
 using System.IO;

@@ -14,18 +14,9 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using DevExpress.Xpo.DB;
-using FoxLearn.License;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using zallelio.Setttings;
-using zallelio.UI.Menu;
 using QRCoder;
-using SF;
-using static iTextSharp.text.pdf.AcroFields;
-using static MaterialSkin.Controls.MaterialForm;
 using MessageBox = System.Windows.Forms.MessageBox;
-using Paragraph = iTextSharp.text.Paragraph;
 
 namespace zallelio.UI
 {
@@ -172,6 +163,11 @@ namespace zallelio.UI
             lblProthema.Visible = false;
             lblKwdikos.Visible = false;
             lblBaros.Visible = false;
+            // Btn1_Click parses lblBaros (the scale weight) and the extras grid parses the net value
+            // and VAT labels before it sets them, so they start as numbers, not designer text.
+            lblBaros.Text = "0";
+            lblKathariaksia.Text = "0";
+            lblPosoFPA.Text = "0";
             lblconvert.Visible = false;
             lblWeightAclas.Visible = false;
             lblSerialBaros.Visible = false;
@@ -183,7 +179,7 @@ namespace zallelio.UI
             lblProthemaBarous.Visible = false;
             dataGridView2.Visible = false;
             txtBarcode.Focus();
-            label45.Text = FrmUser.Delivery;
+            label45.Text = Leitourgies.Delivery;
             label48.Text = Retail.Delivery1;
             label61.Text = FrmUser.Adeia;
             label32.Text = FrmUser.label32;
@@ -208,6 +204,7 @@ namespace zallelio.UI
                 Retail.Delivery1 = ("");
                 button21.Visible = false;
                 button12.Visible = true;
+                button17.Enabled = true;
             }
             label22.Text = label32.Text;
             
@@ -332,6 +329,9 @@ namespace zallelio.UI
                 label54.Text = ("");
                 txtTotal.Text = ("0.00");
                 txtSubtotal.Text = ("0");
+                // Unbound, the grid no longer shows every tbl_TempPOS line the designer's adapter
+                // loaded, other customers' open orders among them.
+                dataGridView1.DataSource = null;
             }
 
             txtBarcode.TabIndex = 0;
@@ -342,7 +342,6 @@ namespace zallelio.UI
              timer1.Start();
             timer2.Start();
             autonumber();
-            autonumber1();
             txtDiscount.Text = "0";
             // In each pair the Properties.Settings.Default value is assigned second and is the one
             // the control keeps.
@@ -584,6 +583,62 @@ namespace zallelio.UI
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        // The three devices' ports are named by the settings shown in the labels (barcode scanner,
+        // scale, caller ID). A port that cannot be opened is reported and stays closed.
+        public void OpenSerialPort()
+        {
+            try
+            {
+                serialPort1.PortName = lblSerialPortScanner.Text;
+                serialPort1.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        public void OpenSerialPort2()
+        {
+            try
+            {
+                serialPort2.PortName = lblserialportscale.Text;
+                serialPort2.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        public void OpenSerialPort3()
+        {
+            try
+            {
+                serialPort3.PortName = lblserialportcallerid.Text;
+                serialPort3.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        // timer4 polls the scanner, timer5 the scale; each reads only when its device has sent
+        // something, so an idle device leaves the boxes as they are.
+        private void timer4_Tick(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen && serialPort1.BytesToRead > 0)
+            {
+                ReadfromSerialPort();
+            }
+        }
+        private void timer5_Tick_1(object sender, EventArgs e)
+        {
+            if (serialPort2.IsOpen && serialPort2.BytesToRead > 0)
+            {
+                ReadfromSerialPort2();
+                // The weight is what Btn1_Click reads from lblBaros.
+                lblBaros.Text = lblSerialBaros.Text.Trim();
             }
         }
         private void TextBox1_TextChanged(object sender, EventArgs e)
@@ -943,6 +998,72 @@ namespace zallelio.UI
             comboBox3.Text = dataGridView1.Rows[rowNumber].Cells[3].Value.ToString();
             label37.Text = dataGridView1.Rows[rowNumber].Cells[5].Value.ToString();
             label40.Text = dataGridView1.Rows[rowNumber].Cells[6].Value.ToString();
+            txtBarcode.Focus();
+        }
+
+        private void DataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            int rowNumber = e.RowIndex;
+            // A header click (-1) or the empty new-entry row has no line to load.
+            if (rowNumber < 0 || dataGridView1.Rows[rowNumber].IsNewRow)
+            {
+                return;
+            }
+            // Same column map as Button8_Click and Button9_Click.
+            txtProductName.Text = dataGridView1.Rows[rowNumber].Cells[0].Value.ToString();
+            txtPrice.Text = dataGridView1.Rows[rowNumber].Cells[1].Value.ToString();
+            txtTaxRate.Text = dataGridView1.Rows[rowNumber].Cells[2].Value.ToString();
+            txtQuantity.Text = dataGridView1.Rows[rowNumber].Cells[4].Value.ToString();
+            comboBox3.Text = dataGridView1.Rows[rowNumber].Cells[3].Value.ToString();
+            label37.Text = dataGridView1.Rows[rowNumber].Cells[5].Value.ToString();
+            label40.Text = dataGridView1.Rows[rowNumber].Cells[6].Value.ToString();
+            txtBarcode.Focus();
+        }
+
+        /// <summary>
+        /// "Διαγραφή Όλων": deletes every line of the order (the tbl_TempPOS rows of the phone in
+        /// label22) and zeroes the totals.
+        /// </summary>
+        private void Button10_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("Θα διαγραφούν όλα τα είδη της παραγγελίας..Θέλετε να συνεχίσετε ?", "ΠΡΟΣΟΧΗ.!!", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
+            {
+                using (SqlConnection connection = new SqlConnection(myconnstrng))
+                {
+                    try
+                    {
+                        connection.Open();
+                        string query = "DELETE FROM Nemesis_system.dbo.tbl_TempPOS WHERE Τηλέφωνο=@Telephone";
+                        SqlCommand command = new SqlCommand(query, connection);
+                        command.Parameters.AddWithValue("@Telephone", label22.Text);
+                        command.ExecuteNonQuery();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
+                    finally
+                    {
+                        connection.Close();
+                    }
+                }
+                dataGridView1.DataSource = null;
+                dataGridView1.Rows.Clear();
+                txtSubtotal.Text = "0.00";
+                txtDiscountEuro.Text = "0.00";
+                txtTotal.Text = "0.00";
+                label18.Text = "0.00";
+                textBox16.Text = "";
+                txtProductName.Text = "";
+                txtPrice.Text = "0.00";
+                txtTaxRate.Text = "24.00";
+                txtQuantity.Text = "1";
+                textBox27.Text = "0.00";
+                textBox28.Text = "";
+                textBox1.Text = "";
+                textBox2.Text = "";
+                txtDiscount.Text = "0";
+            }
             txtBarcode.Focus();
         }
     }

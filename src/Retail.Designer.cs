@@ -207,7 +207,6 @@ namespace zallelio.UI
             contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(components);
             lblClerk = new System.Windows.Forms.Label();
             timer2 = new System.Windows.Forms.Timer(components);
-            xpBindingSource1 = new DevExpress.Xpo.XPBindingSource(components);
             tabControl1 = new System.Windows.Forms.TabControl();
             button1 = new System.Windows.Forms.Button();
             button12 = new System.Windows.Forms.Button();
@@ -239,7 +238,6 @@ namespace zallelio.UI
             lblPosotitaComma = new System.Windows.Forms.Label();
             dgv6 = new System.Windows.Forms.DataGridView();
             lblSeira = new System.Windows.Forms.Label();
-            entityInstantFeedbackSource1 = new DevExpress.Data.Linq.EntityInstantFeedbackSource();
             serialPort1 = new System.IO.Ports.SerialPort(components);
             lblSerialPort = new System.Windows.Forms.Label();
             cboPort = new System.Windows.Forms.ComboBox();
@@ -345,7 +343,6 @@ namespace zallelio.UI
             ((System.ComponentModel.ISupportInitialize)nemesis_systemDataSet27).BeginInit();
             ((System.ComponentModel.ISupportInitialize)tblTempPOSBindingSource6).BeginInit();
             ((System.ComponentModel.ISupportInitialize)nemesis_systemDataSet26).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)xpBindingSource1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)dataGridView2).BeginInit();
             ((System.ComponentModel.ISupportInitialize)dataGridView3).BeginInit();
             ((System.ComponentModel.ISupportInitialize)dgv6).BeginInit();
@@ -426,7 +423,6 @@ namespace zallelio.UI
             panel1.Name = "panel1";
             panel1.Size = new System.Drawing.Size(1033, 50);
             panel1.TabIndex = 1;
-            panel1.Paint += new System.Windows.Forms.PaintEventHandler(panel1_Paint);
             // 
             // lblepilegmenoeidos
             // 
@@ -538,7 +534,6 @@ namespace zallelio.UI
             lblXroma.Size = new System.Drawing.Size(47, 13);
             lblXroma.TabIndex = 167;
             lblXroma.Text = "lblXroma";
-            lblXroma.Click += new System.EventHandler(label71_Click);
             // 
             // lblaytomatos
             // 
@@ -713,7 +708,6 @@ namespace zallelio.UI
             txtTameiaki.ReadOnly = true;
             txtTameiaki.Size = new System.Drawing.Size(40, 14);
             txtTameiaki.TabIndex = 68;
-            txtTameiaki.TextChanged += TxtTameiaki_TextChanged;
             // 
             // panel4
             // 
@@ -759,7 +753,6 @@ namespace zallelio.UI
             pictureBox9.Size = new System.Drawing.Size(150, 51);
             pictureBox9.TabIndex = 70;
             pictureBox9.TabStop = false;
-            pictureBox9.Click += pictureBox9_Click_1;
             // 
             // label67
             // 
@@ -770,7 +763,6 @@ namespace zallelio.UI
             label67.Size = new System.Drawing.Size(15, 4);
             label67.TabIndex = 148;
             label67.Text = "label67";
-            label67.Click += label67_Click;
             // 
             // lblTimologisi
             // 
@@ -927,7 +919,6 @@ namespace zallelio.UI
             txtPrinter2.ReadOnly = true;
             txtPrinter2.Size = new System.Drawing.Size(40, 14);
             txtPrinter2.TabIndex = 70;
-            txtPrinter2.TextChanged += txtPrinter2_TextChanged;
             // 
             // txtPrinter1
             // 
@@ -1056,7 +1047,6 @@ namespace zallelio.UI
             label49.Size = new System.Drawing.Size(51, 22);
             label49.TabIndex = 40;
             label49.Text = "POS";
-            label49.Click += Label49_Click;
             // 
             // textBox3
             // 
@@ -1181,7 +1171,6 @@ namespace zallelio.UI
             panel3.Name = "panel3";
             panel3.Size = new System.Drawing.Size(1006, 221);
             panel3.TabIndex = 49;
-            panel3.Paint += Panel3_Paint;
             // 
             // button20
             // 
@@ -1209,7 +1198,6 @@ namespace zallelio.UI
             button15.TabIndex = 69;
             button15.Text = "           Έκδοση              Τιμολογίου";
             button15.UseVisualStyleBackColor = false;
-            button15.Click += Button15_Click_1;
             // 
             // label14
             // 
@@ -1233,8 +1221,6 @@ namespace zallelio.UI
             comboBox3.Name = "comboBox3";
             comboBox3.Size = new System.Drawing.Size(53, 26);
             comboBox3.TabIndex = 60;
-            comboBox3.Enter += ComboBox3_Enter;
-            comboBox3.Leave += ComboBox3_Leave;
             // 
             // comboBox1
             // 
@@ -1247,8 +1233,6 @@ namespace zallelio.UI
             comboBox1.Size = new System.Drawing.Size(140, 26);
             comboBox1.TabIndex = 55;
             comboBox1.SelectedIndexChanged += ComboBox1_SelectedIndexChanged;
-            comboBox1.Enter += ComboBox1_Enter;
-            comboBox1.Leave += ComboBox1_Leave;
             // 
             // label28
             // 
@@ -1280,9 +1264,6 @@ namespace zallelio.UI
             txtQuantity.Name = "txtQuantity";
             txtQuantity.Size = new System.Drawing.Size(115, 25);
             txtQuantity.TabIndex = 53;
-            txtQuantity.Enter += TxtQuantity_Enter;
-            txtQuantity.KeyPress += TxtQuantity_KeyPress;
-            txtQuantity.Leave += TxtQuantity_Leave;
             // 
             // pictureBox5
             // 
@@ -1303,10 +1284,6 @@ namespace zallelio.UI
             txtTaxRate.Name = "txtTaxRate";
             txtTaxRate.Size = new System.Drawing.Size(95, 25);
             txtTaxRate.TabIndex = 51;
-            txtTaxRate.TextChanged += TxtTaxRate_TextChanged;
-            txtTaxRate.Enter += TxtTaxRate_Enter;
-            txtTaxRate.KeyPress += TxtTaxRate_KeyPress;
-            txtTaxRate.Leave += TxtTaxRate_Leave;
             // 
             // label27
             // 
@@ -1327,10 +1304,6 @@ namespace zallelio.UI
             txtPrice.Name = "txtPrice";
             txtPrice.Size = new System.Drawing.Size(171, 25);
             txtPrice.TabIndex = 32;
-            txtPrice.TextChanged += TxtPrice_TextChanged;
-            txtPrice.Enter += TxtPrice_Enter;
-            txtPrice.KeyPress += TxtPrice_KeyPress;
-            txtPrice.Leave += TxtPrice_Leave;
             // 
             // label26
             // 
@@ -1352,10 +1325,6 @@ namespace zallelio.UI
             txtProductName.Name = "txtProductName";
             txtProductName.Size = new System.Drawing.Size(190, 65);
             txtProductName.TabIndex = 30;
-            txtProductName.TextChanged += TxtProductName_TextChanged;
-            txtProductName.DoubleClick += TxtProductName_DoubleClick;
-            txtProductName.Enter += TxtProductName_Enter;
-            txtProductName.Leave += TxtProductName_Leave;
             // 
             // label25
             // 
@@ -1389,7 +1358,6 @@ namespace zallelio.UI
             label17.Size = new System.Drawing.Size(49, 15);
             label17.TabIndex = 71;
             label17.Text = "121212";
-            label17.Click += label17_Click;
             // 
             // label16
             // 
@@ -1414,8 +1382,6 @@ namespace zallelio.UI
             textBox16.Size = new System.Drawing.Size(222, 27);
             textBox16.TabIndex = 36;
             textBox16.TextChanged += TextBox16_TextChanged;
-            textBox16.Enter += TextBox16_Enter;
-            textBox16.KeyDown += TextBox16_KeyDown;
             // 
             // label44
             // 
@@ -1529,7 +1495,6 @@ namespace zallelio.UI
             panel5.Name = "panel5";
             panel5.Size = new System.Drawing.Size(472, 431);
             panel5.TabIndex = 54;
-            panel5.Paint += panel5_Paint;
             // 
             // label75
             // 
@@ -1539,7 +1504,6 @@ namespace zallelio.UI
             label75.Size = new System.Drawing.Size(41, 13);
             label75.TabIndex = 168;
             label75.Text = "label75";
-            label75.TextChanged += label75_TextChanged;
             // 
             // zeroitGlassButton1
             // 
@@ -1561,7 +1525,6 @@ namespace zallelio.UI
             zeroitGlassButton1.ShineColor = System.Drawing.SystemColors.WindowFrame;
             zeroitGlassButton1.Size = new System.Drawing.Size(69, 41);
             zeroitGlassButton1.TabIndex = 145;
-            zeroitGlassButton1.Click += zeroitGlassButton1_Click;
             // 
             // button40
             // 
@@ -1571,7 +1534,6 @@ namespace zallelio.UI
             button40.TabIndex = 167;
             button40.Text = "button40";
             button40.UseVisualStyleBackColor = true;
-            button40.Click += button40_Click;
             // 
             // zeroitGlassButton12
             // 
@@ -1592,7 +1554,6 @@ namespace zallelio.UI
             zeroitGlassButton12.ShineColor = System.Drawing.SystemColors.WindowFrame;
             zeroitGlassButton12.Size = new System.Drawing.Size(56, 32);
             zeroitGlassButton12.TabIndex = 144;
-            zeroitGlassButton12.Click += zeroitGlassButton12_Click;
             // 
             // button38
             // 
@@ -1607,7 +1568,6 @@ namespace zallelio.UI
             button38.TabIndex = 143;
             button38.Text = "Έκπτωση (€) :";
             button38.UseVisualStyleBackColor = false;
-            button38.Click += button38_Click_1;
             // 
             // button32
             // 
@@ -1622,7 +1582,6 @@ namespace zallelio.UI
             button32.TabIndex = 142;
             button32.Text = "Έκπτωση (%) :";
             button32.UseVisualStyleBackColor = false;
-            button32.Click += button32_Click_1;
             // 
             // zeroitAcquaButton1
             // 
@@ -1641,7 +1600,6 @@ namespace zallelio.UI
             zeroitAcquaButton1.TabIndex = 141;
             zeroitAcquaButton1.Text = "Σχόλια Παραστατικού";
             zeroitAcquaButton1.UseVisualStyleBackColor = false;
-            zeroitAcquaButton1.Click += zeroitAcquaButton1_Click;
             // 
             // button37
             // 
@@ -1655,7 +1613,6 @@ namespace zallelio.UI
             button37.TabIndex = 136;
             button37.Text = "-";
             button37.UseVisualStyleBackColor = false;
-            button37.Click += button37_Click;
             // 
             // button36
             // 
@@ -1669,7 +1626,6 @@ namespace zallelio.UI
             button36.TabIndex = 135;
             button36.Text = "+";
             button36.UseVisualStyleBackColor = false;
-            button36.Click += button36_Click;
             // 
             // label56
             // 
@@ -1726,7 +1682,6 @@ namespace zallelio.UI
             button16.TabIndex = 75;
             button16.Text = "     Συρτάρι";
             button16.UseVisualStyleBackColor = false;
-            button16.Click += button16_Click;
             // 
             // tabControl2
             // 
@@ -1741,8 +1696,6 @@ namespace zallelio.UI
             tabControl2.SelectedIndex = 0;
             tabControl2.Size = new System.Drawing.Size(1029, 231);
             tabControl2.TabIndex = 137;
-            tabControl2.DrawItem += tabControl2_DrawItem;
-            tabControl2.SelectedIndexChanged += tabControl2_SelectedIndexChanged;
             // 
             // imageList1
             // 
@@ -1759,7 +1712,6 @@ namespace zallelio.UI
             btnOpen.TabIndex = 152;
             btnOpen.Text = "button39";
             btnOpen.UseVisualStyleBackColor = true;
-            btnOpen.Click += btnOpen_Click;
             // 
             // button19
             // 
@@ -1828,7 +1780,6 @@ namespace zallelio.UI
             label15.Size = new System.Drawing.Size(17, 6);
             label15.TabIndex = 57;
             label15.Text = "lbl150";
-            label15.Click += Label15_Click;
             // 
             // button2
             // 
@@ -2001,7 +1952,6 @@ namespace zallelio.UI
             pictureBox4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             pictureBox4.TabIndex = 24;
             pictureBox4.TabStop = false;
-            pictureBox4.Click += pictureBox4_Click;
             // 
             // textBox28
             // 
@@ -2014,7 +1964,6 @@ namespace zallelio.UI
             textBox28.Name = "textBox28";
             textBox28.Size = new System.Drawing.Size(161, 41);
             textBox28.TabIndex = 20;
-            textBox28.TextChanged += TextBox28_TextChanged;
             // 
             // label36
             // 
@@ -2078,7 +2027,6 @@ namespace zallelio.UI
             txtTotal.TabIndex = 14;
             txtTotal.Text = "0.00";
             txtTotal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            txtTotal.Click += txtTotal_Click;
             txtTotal.TextChanged += TxtTotal_TextChanged;
             // 
             // label39
@@ -2105,7 +2053,6 @@ namespace zallelio.UI
             txtDiscount.Size = new System.Drawing.Size(217, 33);
             txtDiscount.TabIndex = 8;
             txtDiscount.Text = "0";
-            txtDiscount.Click += TxtDiscount_Click;
             txtDiscount.TextChanged += TxtDiscount_TextChanged;
             // 
             // label35
@@ -2145,7 +2092,6 @@ namespace zallelio.UI
             txtSubtotal.Size = new System.Drawing.Size(217, 33);
             txtSubtotal.TabIndex = 5;
             txtSubtotal.Text = "0";
-            txtSubtotal.Click += txtSubtotal_Click;
             txtSubtotal.TextChanged += TxtSubtotal_TextChanged;
             // 
             // label31
@@ -2169,7 +2115,6 @@ namespace zallelio.UI
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.SteelBlue;
             dataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             dataGridView1.AutoGenerateColumns = false;
-            dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             dataGridView1.BackgroundColor = System.Drawing.SystemColors.MenuBar;
             dataGridView1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -2184,6 +2129,7 @@ namespace zallelio.UI
             dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { περιγραφήDataGridViewTextBoxColumn, τιμήDataGridViewTextBoxColumn, φΠΑDataGridViewTextBoxColumn, τμDataGridViewTextBoxColumn, ποσDataGridViewTextBoxColumn, σύνολοDataGridViewTextBoxColumn, idDataGridViewTextBoxColumn, τηλέφωνοDataGridViewTextBoxColumn, καθαρήΑξίαDataGridViewTextBoxColumn, ποσόΦΠΑDataGridViewTextBoxColumn, κατηγορίαDataGridViewTextBoxColumn });
+            dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             dataGridView1.Cursor = System.Windows.Forms.Cursors.Hand;
             dataGridView1.DataSource = tblTempPOSBindingSource7;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -2220,12 +2166,7 @@ namespace zallelio.UI
             dataGridView1.Size = new System.Drawing.Size(545, 311);
             dataGridView1.TabIndex = 55;
             dataGridView1.CellClick += this.DataGridView1_CellClick;
-            dataGridView1.CellContentClick += this.DataGridView1_CellContentClick;
-            dataGridView1.CellDoubleClick += dataGridView1_CellDoubleClick;
-            dataGridView1.ColumnHeaderMouseClick += dataGridView1_ColumnHeaderMouseClick;
             dataGridView1.RowHeaderMouseClick += DataGridView1_RowHeaderMouseClick;
-            dataGridView1.SelectionChanged += dataGridView1_SelectionChanged;
-            dataGridView1.MouseClick += dataGridView1_MouseClick;
             // 
             // περιγραφήDataGridViewTextBoxColumn
             // 
@@ -2348,7 +2289,6 @@ namespace zallelio.UI
             label8.Size = new System.Drawing.Size(33, 15);
             label8.TabIndex = 57;
             label8.Text = "Date";
-            label8.Click += label8_Click;
             // 
             // label10
             // 
@@ -2381,7 +2321,6 @@ namespace zallelio.UI
             // 
             // timer2
             // 
-            timer2.Tick += timer2_Tick;
             // 
             // tabControl1
             //
@@ -2455,7 +2394,7 @@ namespace zallelio.UI
             dataGridView2.AllowUserToDeleteRows = false;
             dataGridViewCellStyle6.BackColor = System.Drawing.Color.LightGray;
             dataGridView2.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle6;
-            dataGridView2.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            dataGridView2.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.ColumnHeader;
             dataGridView2.BackgroundColor = System.Drawing.SystemColors.Menu;
             dataGridView2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             dataGridView2.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.Sunken;
@@ -2700,9 +2639,7 @@ namespace zallelio.UI
             txtBarcode.Name = "txtBarcode";
             txtBarcode.Size = new System.Drawing.Size(179, 25);
             txtBarcode.TabIndex = 132;
-            txtBarcode.TextChanged += txtBarcode_TextChanged_1;
-            txtBarcode.KeyDown += txtBarcode_KeyDown_1;
-            txtBarcode.KeyPress += txtBarcode_KeyPress_1;
+            txtBarcode.TextChanged += TxtBarcode_TextChanged;
             // 
             // label54
             // 
@@ -2719,7 +2656,7 @@ namespace zallelio.UI
             dataGridView3.AllowUserToDeleteRows = false;
             dataGridViewCellStyle10.BackColor = System.Drawing.Color.LightGray;
             dataGridView3.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle10;
-            dataGridView3.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            dataGridView3.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.ColumnHeader;
             dataGridView3.BackgroundColor = System.Drawing.SystemColors.Menu;
             dataGridView3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             dataGridView3.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.Sunken;
@@ -2792,7 +2729,6 @@ namespace zallelio.UI
             zeroitMacButton1.TextColorDisabled = System.Drawing.Color.White;
             zeroitMacButton1.TextColorHover = System.Drawing.Color.White;
             zeroitMacButton1.TextColorNormal = System.Drawing.Color.Black;
-            zeroitMacButton1.Click += zeroitMacButton1_Click;
             // 
             // label64
             // 
@@ -2884,7 +2820,6 @@ namespace zallelio.UI
             lblSerialPort.Size = new System.Drawing.Size(52, 13);
             lblSerialPort.TabIndex = 150;
             lblSerialPort.Text = "SerialPort";
-            lblSerialPort.Click += label70_Click;
             // 
             // cboPort
             // 
@@ -2896,7 +2831,6 @@ namespace zallelio.UI
             // 
             // timer3
             // 
-            timer3.Tick += timer3_Tick;
             // 
             // timer4
             //
@@ -2917,7 +2851,6 @@ namespace zallelio.UI
             textBox4.Name = "textBox4";
             textBox4.Size = new System.Drawing.Size(100, 20);
             textBox4.TabIndex = 154;
-            textBox4.TextChanged += textBox4_TextChanged;
             // 
             // label70
             // 
@@ -3313,7 +3246,6 @@ namespace zallelio.UI
             lblserialportscale.Size = new System.Drawing.Size(84, 13);
             lblserialportscale.TabIndex = 167;
             lblserialportscale.Text = "lblserialportscale";
-            lblserialportscale.Click += label75_Click;
             // 
             // lblProthemaBarous
             // 
@@ -3335,7 +3267,6 @@ namespace zallelio.UI
             // 
             // timer6
             // 
-            timer6.Tick += timer6_Tick;
             // 
             // timer7
             // 
@@ -3484,7 +3415,6 @@ namespace zallelio.UI
             button35.TabIndex = 131;
             button35.Text = "Πρόσθεση";
             button35.UseVisualStyleBackColor = false;
-            button35.Click += button35_Click;
             // 
             // button34
             // 
@@ -3497,7 +3427,6 @@ namespace zallelio.UI
             button34.Size = new System.Drawing.Size(56, 39);
             button34.TabIndex = 130;
             button34.UseVisualStyleBackColor = false;
-            button34.Click += button34_Click;
             // 
             // button33
             // 
@@ -3510,7 +3439,6 @@ namespace zallelio.UI
             button33.Size = new System.Drawing.Size(56, 39);
             button33.TabIndex = 129;
             button33.UseVisualStyleBackColor = false;
-            button33.Click += button33_Click;
             // 
             // button28
             // 
@@ -3525,7 +3453,6 @@ namespace zallelio.UI
             button28.TabIndex = 125;
             button28.Text = "     Σμίκρυνση Τροπoπ/τών";
             button28.UseVisualStyleBackColor = false;
-            button28.Click += button28_Click;
             // 
             // button27
             // 
@@ -3540,7 +3467,6 @@ namespace zallelio.UI
             button27.TabIndex = 124;
             button27.Text = "     Μεγένθυση Τροπoπ/τών";
             button27.UseVisualStyleBackColor = false;
-            button27.Click += button27_Click;
             // 
             // button26
             // 
@@ -3577,7 +3503,6 @@ namespace zallelio.UI
             btnSearch.Size = new System.Drawing.Size(37, 27);
             btnSearch.TabIndex = 68;
             btnSearch.UseVisualStyleBackColor = false;
-            btnSearch.Click += BtnSearch_Click;
             // 
             // button14
             // 
@@ -3592,7 +3517,6 @@ namespace zallelio.UI
             button14.TabIndex = 70;
             button14.Text = "       Έκδοση        'Ζ'";
             button14.UseVisualStyleBackColor = false;
-            button14.Click += Button14_Click;
             // 
             // button13
             // 
@@ -3607,7 +3531,6 @@ namespace zallelio.UI
             button13.TabIndex = 69;
             button13.Text = "       Αναφορά         'Χ'";
             button13.UseVisualStyleBackColor = false;
-            button13.Click += Button13_Click_1;
             // 
             // button3
             // 
@@ -3624,7 +3547,6 @@ namespace zallelio.UI
             button3.TabIndex = 68;
             button3.Text = "    Χειριστής";
             button3.UseVisualStyleBackColor = true;
-            button3.Click += Button3_Click_1;
             // 
             // button11
             // 
@@ -3639,7 +3561,6 @@ namespace zallelio.UI
             button11.TabIndex = 67;
             button11.Text = "     Αναμονή";
             button11.UseVisualStyleBackColor = false;
-            button11.Click += Button11_Click;
             // 
             // button10
             // 
@@ -3864,9 +3785,7 @@ namespace zallelio.UI
             Name = "Retail";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Synolo - Point Of Sale";
-            FormClosed += Retail_FormClosed;
             Load += Retail_Load;
-            KeyDown += Retail_KeyDown;
             panel1.ResumeLayout(false);
             panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)pictureBox8).EndInit();
@@ -3889,7 +3808,6 @@ namespace zallelio.UI
             ((System.ComponentModel.ISupportInitialize)nemesis_systemDataSet27).EndInit();
             ((System.ComponentModel.ISupportInitialize)tblTempPOSBindingSource6).EndInit();
             ((System.ComponentModel.ISupportInitialize)nemesis_systemDataSet26).EndInit();
-            ((System.ComponentModel.ISupportInitialize)xpBindingSource1).EndInit();
             ((System.ComponentModel.ISupportInitialize)dataGridView2).EndInit();
             ((System.ComponentModel.ISupportInitialize)dataGridView3).EndInit();
             ((System.ComponentModel.ISupportInitialize)dgv6).EndInit();
@@ -3923,5 +3841,272 @@ namespace zallelio.UI
             ResumeLayout(false);
             PerformLayout();
         }
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label lblepilegmenoeidos;
+        private System.Windows.Forms.Label lblphonenumber;
+        private System.Windows.Forms.Label lblconvert;
+        private System.Windows.Forms.Label lblWeightAclas;
+        private System.Windows.Forms.Label lblWeightTemp;
+        private System.Windows.Forms.Label lblSerialBaros;
+        private System.Windows.Forms.Label lblTypos;
+        private System.Windows.Forms.Label lblZygaria;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label lblXroma;
+        private System.Windows.Forms.Label lblaytomatos;
+        private System.Windows.Forms.Label lblZCounter;
+        private System.Windows.Forms.Label lblPosoFPA;
+        private System.Windows.Forms.Label lblkatharo0;
+        private System.Windows.Forms.Label lblkatharo36;
+        private System.Windows.Forms.Label lblkatharo24;
+        private System.Windows.Forms.Label lblkatharo13;
+        private System.Windows.Forms.Label lblKatharo6;
+        private System.Windows.Forms.Label lblKathariaksia;
+        private System.Windows.Forms.Label lblafm;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.PictureBox pictureBox8;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private System.Windows.Forms.TextBox txtTameiaki;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.PictureBox pictureBox9;
+        private System.Windows.Forms.Label lblTimologisi;
+        private System.Windows.Forms.Label lblFrontistirio;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.TextBox txtPrinter5;
+        private System.Windows.Forms.TextBox txtPrinter4;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.TextBox txtPrinter3;
+        private System.Windows.Forms.TextBox txtPrinter2;
+        private System.Windows.Forms.TextBox txtPrinter1;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label LoggedInUser;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lblPrice;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblBaros;
+        private System.Windows.Forms.Label lblKwdikos;
+        private System.Windows.Forms.Label lblProthema;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Button button20;
+        private System.Windows.Forms.Button button15;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.ComboBox comboBox3;
+        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.TextBox txtQuantity;
+        private System.Windows.Forms.PictureBox pictureBox5;
+        private System.Windows.Forms.TextBox txtTaxRate;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.TextBox txtPrice;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.TextBox txtProductName;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.TextBox textBox16;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Label label75;
+        private Zeroit.Framework.Button.ZeroitGlassButton zeroitGlassButton1;
+        private System.Windows.Forms.Button button40;
+        private Zeroit.Framework.Button.ZeroitGlassButton zeroitGlassButton12;
+        private System.Windows.Forms.Button button38;
+        private System.Windows.Forms.Button button32;
+        private Zeroit.Framework.Button.ZeroitAcquaButton zeroitAcquaButton1;
+        private System.Windows.Forms.Button button37;
+        private System.Windows.Forms.Button button36;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.Button button16;
+        private System.Windows.Forms.TabControl tabControl2;
+        private System.Windows.Forms.ImageList imageList1;
+        private System.Windows.Forms.Button btnOpen;
+        private System.Windows.Forms.Button button19;
+        private System.Windows.Forms.Button button17;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.RichTextBox richTextBox1;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.PictureBox pictureBox4;
+        private System.Windows.Forms.TextBox textBox28;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.TextBox textBox27;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.TextBox txtSubtotal;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.DataGridViewTextBoxColumn περιγραφήDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn τιμήDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn φΠΑDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn τμDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ποσDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn σύνολοDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn idDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn τηλέφωνοDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn καθαρήΑξίαDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ποσόΦΠΑDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn κατηγορίαDataGridViewTextBoxColumn;
+        private System.Windows.Forms.BindingSource tblTempPOSBindingSource7;
+        private Nemesis_systemDataSet27 nemesis_systemDataSet27;
+        private System.Windows.Forms.BindingSource tblTempPOSBindingSource6;
+        private Nemesis_systemDataSet26 nemesis_systemDataSet26;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button12;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.DataGridView dataGridView2;
+        private System.Windows.Forms.Button button21;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label lblProductName;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label lblTax;
+        private System.Windows.Forms.Label lbltmima;
+        private System.Windows.Forms.Label lblPosotita;
+        private System.Windows.Forms.Button button25;
+        private System.Windows.Forms.Button button24;
+        private System.Windows.Forms.Button button23;
+        private System.Windows.Forms.Button button22;
+        private System.Windows.Forms.Label lblME;
+        private System.Windows.Forms.Button button29;
+        private System.Windows.Forms.Button button30;
+        private System.Windows.Forms.Button button31;
+        private System.Windows.Forms.TextBox txtBarcode;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.DataGridView dataGridView3;
+        private System.Windows.Forms.Label label61;
+        private Zeroit.Framework.Button.ZeroitMacButton zeroitMacButton1;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label lblTotalComma;
+        private System.Windows.Forms.Label lblPosotitaComma;
+        private System.Windows.Forms.DataGridView dgv6;
+        private System.Windows.Forms.Label lblSeira;
+        private System.IO.Ports.SerialPort serialPort1;
+        private System.Windows.Forms.Label lblSerialPort;
+        private System.Windows.Forms.ComboBox cboPort;
+        private System.Windows.Forms.Timer timer3;
+        private System.Windows.Forms.Timer timer4;
+        private System.Windows.Forms.Label lblSerialPortScanner;
+        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.DataGridView dgv13;
+        private System.Windows.Forms.DataGridView dgv24;
+        private System.Windows.Forms.DataGridView dgv36;
+        private System.Windows.Forms.DataGridView dgv0;
+        private System.Windows.Forms.Label lblVat6;
+        private System.Windows.Forms.Label lblVat13;
+        private System.Windows.Forms.Label lblVat24;
+        private System.Windows.Forms.Label lblVat36;
+        private System.Windows.Forms.BindingSource tblTempPOSBindingSource5;
+        private Nemesis_systemDataSet25 nemesis_systemDataSet25;
+        private System.Windows.Forms.BindingSource tblTempPOSBindingSource4;
+        private Nemesis_systemDataSet23 nemesis_systemDataSet23;
+        private System.Windows.Forms.BindingSource tblTempPOSBindingSource3;
+        private Nemesis_systemDataSet16 nemesis_systemDataSet16;
+        private System.Windows.Forms.BindingSource tblTempPOSBindingSource2;
+        private Nemesis_systemDataSet15 nemesis_systemDataSet15;
+        private System.Windows.Forms.BindingSource tblTempPOSBindingSource1;
+        private Nemesis_systemDataSet14 nemesis_systemDataSet14;
+        private System.Windows.Forms.BindingSource tblTempPOSBindingSource;
+        private Nemesis_systemDataSet13 nemesis_systemDataSet13;
+        private zallelio.Nemesis_systemDataSet13TableAdapters.tbl_TempPOSTableAdapter tbl_TempPOSTableAdapter;
+        private zallelio.Nemesis_systemDataSet14TableAdapters.tbl_TempPOSTableAdapter tbl_TempPOSTableAdapter1;
+        private zallelio.Nemesis_systemDataSet15TableAdapters.tbl_TempPOSTableAdapter tbl_TempPOSTableAdapter2;
+        private zallelio.Nemesis_systemDataSet16TableAdapters.tbl_TempPOSTableAdapter tbl_TempPOSTableAdapter3;
+        private System.Windows.Forms.BindingSource tblExtrasBindingSource1;
+        private Nemesis_systemDataSet21 nemesis_systemDataSet21;
+        private Nemesis_systemDataSet20 nemesis_systemDataSet20;
+        private System.Windows.Forms.BindingSource tblExtrasBindingSource;
+        private zallelio.Nemesis_systemDataSet20TableAdapters.tbl_ExtrasTableAdapter tbl_ExtrasTableAdapter;
+        private zallelio.Nemesis_systemDataSet21TableAdapters.tbl_ExtrasTableAdapter tbl_ExtrasTableAdapter1;
+        private System.Windows.Forms.BindingSource tblDecimalBindingSource;
+        private Nemesis_systemDataSet22 nemesis_systemDataSet22;
+        private zallelio.Nemesis_systemDataSet22TableAdapters.tbl_DecimalTableAdapter tbl_DecimalTableAdapter;
+        private zallelio.Nemesis_systemDataSet23TableAdapters.tbl_TempPOSTableAdapter tbl_TempPOSTableAdapter4;
+        private Nemesis_systemDataSet24 nemesis_systemDataSet24;
+        private zallelio.Nemesis_systemDataSet25TableAdapters.tbl_TempPOSTableAdapter tbl_TempPOSTableAdapter5;
+        private zallelio.Nemesis_systemDataSet26TableAdapters.tbl_TempPOSTableAdapter tbl_TempPOSTableAdapter6;
+        private zallelio.Nemesis_systemDataSet27TableAdapters.tbl_TempPOSTableAdapter tbl_TempPOSTableAdapter7;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label lblPlafon;
+        private System.IO.Ports.SerialPort serialPort2;
+        private System.Windows.Forms.Timer timer5;
+        private System.Windows.Forms.Label lblserialportscale;
+        private System.Windows.Forms.Label lblProthemaBarous;
+        private System.Windows.Forms.Label lblProthemaAksia;
+        private System.Windows.Forms.Timer timer6;
+        private System.Windows.Forms.Timer timer7;
+        private System.Windows.Forms.Timer timer8;
+        private System.IO.Ports.SerialPort serialPort3;
+        private System.Windows.Forms.Label lblserialportcallerid;
+        private System.Windows.Forms.TextBox txtReceive;
+        private System.Windows.Forms.Label lblkatharo;
+        private System.Windows.Forms.Label lblolamazi;
+        private System.Windows.Forms.Label lblteliko;
+        private System.Windows.Forms.VScrollBar vScrollBar1;
+        private System.Windows.Forms.Button button39;
+        private System.Windows.Forms.ListView listView1;
+        private Zeroit.Framework.Button.ZeroitGlassButton zeroitGlassButton2;
+        private System.Windows.Forms.Button btnHome;
+        private System.Windows.Forms.Button button35;
+        private System.Windows.Forms.Button button34;
+        private System.Windows.Forms.Button button33;
+        private System.Windows.Forms.Button button28;
+        private System.Windows.Forms.Button button27;
+        private System.Windows.Forms.Button button26;
+        private System.Windows.Forms.PictureBox pictureBox10;
+        private System.Windows.Forms.Button btnSearch;
+        private System.Windows.Forms.Button button14;
+        private System.Windows.Forms.Button button13;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.PictureBox pictureBox7;
+        private System.Windows.Forms.PictureBox pictureBox6;
     }
 }

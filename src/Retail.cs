@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,6 +11,78 @@ namespace zallelio.UI
     public partial class Retail : Form
     {
         private Label label51;
+
+        string myconnstrng = ConfigurationManager.ConnectionStrings["connstrng"].ConnectionString;
+        zallelio.DAL.subCategoriesDAL pDAL = new DAL.subCategoriesDAL();
+        zallelio.DAL.Mon_MetrDAL mdal = new DAL.Mon_MetrDAL();
+        zallelio.DAL.DecimalDAL ddal = new DAL.DecimalDAL();
+        DataTable dataGridView = new DataTable();
+
+        /// <summary>
+        /// Values handed to the forms this screen opens: the subtotal and total of the order (the
+        /// payment dialog reads Total), "1" in Delivery1 to open the next Retail in delivery mode,
+        /// and the caller's number for the customer search.
+        /// </summary>
+        public static string Subtotal;
+        public static string Total;
+        public static string Delivery1;
+        public static string NumberTelephone;
+
+        public Retail()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// One tab per product category of tbl_subCategories, in the order the products come.
+        /// </summary>
+        private void CreateTabPages()
+        {
+            tabControl1.TabPages.Clear();
+            var categories = new List<string>();
+            foreach (DataRow row in pDAL.Select().Rows)
+            {
+                string category = row["Κατηγορία"].ToString();
+                if (!categories.Contains(category))
+                {
+                    categories.Add(category);
+                    tabControl1.TabPages.Add(new TabPage(category) { Tag = category });
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills the selected tab with a button per product of its category. Every button's Tag
+        /// holds the tab's products and its click is Btn1_Click, which finds the product by the
+        /// button's text.
+        /// </summary>
+        private void CreateProductsButtons()
+        {
+            TabPage page = tabControl1.SelectedTab;
+            if (page == null)
+                return;
+            var products = new List<BLL.subCategoriesBLL>();
+            foreach (DataRow row in pDAL.Select().Rows)
+            {
+                if (row["Κατηγορία"].ToString() == (string)page.Tag)
+                {
+                    products.Add(new BLL.subCategoriesBLL
+                    {
+                        Περιγραφή = row["Περιγραφή"].ToString(),
+                        Τιμή = row["Τιμή"] == DBNull.Value ? 0 : Convert.ToDecimal(row["Τιμή"])
+                    });
+                }
+            }
+            page.Controls.Clear();
+            var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+            foreach (var product in products)
+            {
+                var button = new Button { Text = product.Περιγραφή, Tag = products, Size = new System.Drawing.Size(120, 60) };
+                button.Click += Btn1_Click;
+                panel.Controls.Add(button);
+            }
+            page.Controls.Add(panel);
+        }
 
         /// <summary>
         /// Handles a product button. The button's Tag must hold a List&lt;BLL.subCategoriesBLL&gt;,

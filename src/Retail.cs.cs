@@ -1,16 +1,5 @@
-using Nemesis;
-using Nemesis.Data_Access_Layer;
-using Nemesis.Interfaces;
-using Nemesis.Models;
-using zallelio.AFM_Check;
-using zallelio.Classes;
-using zallelio.Models;
-using zallelio.Reports;
-using zallelio.Scanner;
 using zallelio.UI;
 using System.Data.SqlClient;
-using MetroFramework.Forms;
-using zallelio.DesignerForms;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -18,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Net.Mail;
 using System.Windows.Forms;
-using LocalizedResourcesMenuManager;
 
 namespace zallelio.UI
 {
@@ -439,7 +427,7 @@ namespace zallelio.UI
         {
             if (MessageBox.Show("Θα μεταφερθείτε στην Οθόνη Τιμολόγησης..Θέλετε να συνεχίσετε ?", "ΠΡΟΣΟΧΗ.!!", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
             {
-                zallelio.Setttings.Programmatismos tpage1 = new zallelio.Setttings.Programmatismos();
+                POS_Invoice tpage1 = new POS_Invoice();
 
                 tpage1.Show();
 
@@ -491,8 +479,8 @@ namespace zallelio.UI
                 }
 
                 this.Close();
-                // FrmUser.Delivery is cleared before the new Retail is constructed and shown.
-                FrmUser.Delivery = "";
+                // Leitourgies.Delivery is cleared before the new Retail is constructed and shown.
+                Leitourgies.Delivery = "";
                 Retail fForm = new Retail();
                 fForm.Show();
             }
@@ -1059,5 +1047,178 @@ namespace zallelio.UI
             }
         }
 
+        /// <summary>
+        /// "Απόδειξη"/"Έκδοση": prints the receipt of the order (pd_CreateReceipt1) on the till
+        /// printer (Printer5), records its number in tbl_ReceiptNo so that autonumber gives the
+        /// next receipt the next number, and clears the order and its customer for the next sale.
+        /// </summary>
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            // The last grid row is the empty new-entry row, which the receipt does not print.
+            if (dataGridView1.Rows.Count - 1 <= 0)
+            {
+                MessageBox.Show("Επιλέξτε Πρώτα το Είδος..Προσπαθήστε Ξανά.!");
+                return;
+            }
+            try
+            {
+                PrintDocument pd = new PrintDocument();
+                if (txtPrinter5.Text != "")
+                {
+                    pd.PrinterSettings.PrinterName = txtPrinter5.Text.ToString();
+                }
+                pd.PrintPage += new PrintPageEventHandler(pd_CreateReceipt1);
+                pd.Print();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+
+            SqlConnection conn = new SqlConnection(myconnstrng);
+            try
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand("INSERT INTO tbl_ReceiptNo (ReceiptNo) VALUES (@ReceiptNo)", conn);
+                cmd.Parameters.AddWithValue("@ReceiptNo", label17.Text);
+                cmd.ExecuteNonQuery();
+                // The lines of the receipt are done with, and so is the open order of a delivery
+                // customer.
+                SqlCommand cmd1 = new SqlCommand("DELETE FROM Nemesis_system.dbo.tbl_TempPOS WHERE Τηλέφωνο=@Telephone", conn);
+                cmd1.Parameters.AddWithValue("@Telephone", label22.Text);
+                cmd1.ExecuteNonQuery();
+                SqlCommand cmd2 = new SqlCommand("DELETE FROM Nemesis_system.dbo.tbl_CustOrders WHERE Τηλέφωνο = @Telephone", conn);
+                cmd2.Parameters.AddWithValue("@Telephone", label22.Text);
+                cmd2.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                conn.Close();
+            }
+            autonumber();
+
+            //--------------------Clear Box Proccedure ------------------------------------
+            dataGridView1.DataSource = null;
+            dataGridView1.Rows.Clear();
+            txtSubtotal.Text = "0";
+            txtDiscountEuro.Text = "0.00";
+            txtProductName.Text = "";
+            txtPrice.Text = "0.00";
+            txtTaxRate.Text = "24.00";
+            txtQuantity.Text = "1";
+            textBox16.Text = "";
+            label18.Text = "0.00";
+            textBox27.Text = "0.00";
+            textBox28.Text = "";
+            textBox1.Text = "";
+            textBox2.Text = "";
+            comboBox2.Text = "ΜΕΤΡΗΤΑ";
+            txtDiscount.Text = "0";
+            txtTotal.Text = "0.00";
+            label22.Text = "Τηλέφωνο";
+            label21.Text = "Διεύθυνση Πελάτη";
+            label53.Text = "";
+            label54.Text = "";
+            button18.Text = "Eπιλογή Πελάτη";
+            Orders.Telephone = "";
+            txtBarcode.Focus();
+        }
+
+        /// <summary>
+        /// "Eπιλογή Πελάτη": picks the customer from the customer search, as the caller-ID button
+        /// does, without a caller's number.
+        /// </summary>
+        private void button18_Click(object sender, EventArgs e)
+        {
+            SearchCustPOSInv searchCustPosInv = new SearchCustPOSInv();
+            if (searchCustPosInv.ShowDialog() == DialogResult.OK)
+            {
+                button18.Text = searchCustPosInv.EPWNYMO;
+                label21.Text = searchCustPosInv.DIEYTHINSI;
+                label22.Text = searchCustPosInv.TILEFWNO;
+                label53.Text = searchCustPosInv.OROFOS;
+                label54.Text = searchCustPosInv.KOUDOUNI;
+            }
+            txtBarcode.Focus();
+        }
+
+        // Modifier buttons of the extras layout. Each sets the prefix in lblME that the next extra
+        // carries in front of its description; dataGridView2_CellClick clears it after the line.
+        private void button22_Click(object sender, EventArgs e)
+        {
+            lblME.Text = "-> ΜΕ ";
+        }
+
+        private void button23_Click(object sender, EventArgs e)
+        {
+            lblME.Text = "-> ΧΩΡΙΣ ";
+        }
+
+        private void button24_Click(object sender, EventArgs e)
+        {
+            lblME.Text = "-> ΠΟΛΥ ";
+        }
+
+        private void button25_Click(object sender, EventArgs e)
+        {
+            lblME.Text = "-> ΛΙΓΟ ";
+        }
+
+        private void button29_Click(object sender, EventArgs e)
+        {
+            lblME.Text = "-> ΙΔΙΟΤΗΤΕΣ ";
+        }
+
+        private void button30_Click(object sender, EventArgs e)
+        {
+            lblME.Text = "-> ΠΡΟΣΘΕΤΑ ";
+        }
+
+        private void button31_Click(object sender, EventArgs e)
+        {
+            lblME.Text = "-> ΜΟΝΟ ";
+        }
+
+        /// <summary>
+        /// "ΠΙΣΩ": leaves the extras layout for the order grid, the reverse of what Btn1_Click
+        /// shows when the modifiers setting is on.
+        /// </summary>
+        private void button26_Click(object sender, EventArgs e)
+        {
+            lblME.Text = "";
+            dataGridView1.Visible = true;
+            dataGridView2.Visible = false;
+            button22.Visible = false;
+            button23.Visible = false;
+            button24.Visible = false;
+            button25.Visible = false;
+            button26.Visible = false;
+            button27.Visible = false;
+            button29.Visible = false;
+            button30.Visible = false;
+            button31.Visible = false;
+            txtBarcode.Visible = true;
+            pictureBox6.Visible = true;
+            label30.Visible = true;
+            button5.Visible = true;
+            button10.Visible = true;
+            button11.Visible = true;
+            txtBarcode.Focus();
+        }
+
+        /// <summary>
+        /// "Βασικό Μενού": opens the main menu and closes this screen.
+        /// </summary>
+        private void button38_Click(object sender, EventArgs e)
+        {
+            Leitourgies frm = new Leitourgies();
+            frm.Show();
+            this.Close();
+        }
     }
 }
