@@ -15,7 +15,6 @@ using zallelio.Setttings;
 using zallelio.UI;
 using zallelio.DAL;
 using QRCoder;
-using QRCoder.Extensions;
 using QRCoder.Exceptions;
 using MetroFramework.Controls;
 using System.Windows.Forms.DataVisualization.Charting;
