@@ -17,7 +17,10 @@ namespace zallelio
             Application.SetCompatibleTextRenderingDefault(false);
             if (args.Length == 1)
             {
-                Application.Run((Form)Activator.CreateInstance(Type.GetType("zallelio.UI." + args[0], true)));
+                using (Form screen = (Form)Activator.CreateInstance(Type.GetType("zallelio.UI." + args[0], true)))
+                {
+                    screen.ShowDialog();
+                }
             }
             else
             {

@@ -248,6 +248,7 @@ namespace zallelio.UI
                     label32.Text = Orders.Telephone;//label32.Text in edit mode..!!!
                 }
                 dataGridView1.DataSource = null;
+                dataGridView1.Rows.Clear();
                 String phone1 = label32.Text;
                 using (SqlConnection connection = new SqlConnection(myconnstrng))
                 {
@@ -332,6 +333,7 @@ namespace zallelio.UI
                 // Unbound, the grid no longer shows every tbl_TempPOS line the designer's adapter
                 // loaded, other customers' open orders among them.
                 dataGridView1.DataSource = null;
+                dataGridView1.Rows.Clear();
             }
 
             txtBarcode.TabIndex = 0;

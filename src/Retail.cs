@@ -52,36 +52,37 @@ namespace zallelio.UI
         }
 
         /// <summary>
-        /// Fills the selected tab with a button per product of its category. Every button's Tag
-        /// holds the tab's products and its click is Btn1_Click, which finds the product by the
-        /// button's text.
+        /// Fills every tab with a button per product of its category. A button's Tag holds its
+        /// tab's products and its click is Btn1_Click, which finds the product by the button's
+        /// text.
         /// </summary>
         private void CreateProductsButtons()
         {
-            TabPage page = tabControl1.SelectedTab;
-            if (page == null)
-                return;
-            var products = new List<BLL.subCategoriesBLL>();
-            foreach (DataRow row in pDAL.Select().Rows)
+            DataTable dt = pDAL.Select();
+            foreach (TabPage page in tabControl1.TabPages)
             {
-                if (row["Κατηγορία"].ToString() == (string)page.Tag)
+                var products = new List<BLL.subCategoriesBLL>();
+                foreach (DataRow row in dt.Rows)
                 {
-                    products.Add(new BLL.subCategoriesBLL
+                    if (row["Κατηγορία"].ToString() == (string)page.Tag)
                     {
-                        Περιγραφή = row["Περιγραφή"].ToString(),
-                        Τιμή = row["Τιμή"] == DBNull.Value ? 0 : Convert.ToDecimal(row["Τιμή"])
-                    });
+                        products.Add(new BLL.subCategoriesBLL
+                        {
+                            Περιγραφή = row["Περιγραφή"].ToString(),
+                            Τιμή = row["Τιμή"] == DBNull.Value ? 0 : Convert.ToDecimal(row["Τιμή"])
+                        });
+                    }
                 }
+                page.Controls.Clear();
+                var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+                foreach (var product in products)
+                {
+                    var button = new Button { Text = product.Περιγραφή, Tag = products, Size = new System.Drawing.Size(120, 60) };
+                    button.Click += Btn1_Click;
+                    panel.Controls.Add(button);
+                }
+                page.Controls.Add(panel);
             }
-            page.Controls.Clear();
-            var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
-            foreach (var product in products)
-            {
-                var button = new Button { Text = product.Περιγραφή, Tag = products, Size = new System.Drawing.Size(120, 60) };
-                button.Click += Btn1_Click;
-                panel.Controls.Add(button);
-            }
-            page.Controls.Add(panel);
         }
 
         /// <summary>
