@@ -413,14 +413,14 @@ namespace zallelio.UI
             graphics.DrawString("____________________________________", new Font("Courier New", 10, FontStyle.Bold), new SolidBrush(Color.Black), xPoint, yPoint + offset);
             offset = offset + (int)systemFontHeight + 5; //Gap between lines
 
-            int NoOfRows = dataGridView3.Rows.Count;
+            int NoOfRows = dataGridView1.Rows.Count;
 
             for (int i = 0; i < NoOfRows - 1; i++)
             {
-                var quantity = dataGridView3.Rows[i].Cells[4].Value.ToString();
-                var price = dataGridView3.Rows[i].Cells[1].Value.ToString();
-                var product = dataGridView3.Rows[i].Cells[0].Value.ToString();
-                var taxrate = dataGridView3.Rows[i].Cells[2].Value.ToString();
+                var quantity = dataGridView1.Rows[i].Cells[4].Value.ToString();
+                var price = dataGridView1.Rows[i].Cells[1].Value.ToString();
+                var product = dataGridView1.Rows[i].Cells[0].Value.ToString();
+                var taxrate = dataGridView1.Rows[i].Cells[2].Value.ToString();
 
                 if (product.Contains("  -"))
                 {

@@ -578,8 +578,8 @@ namespace zallelio.UI
                 if (serialPort3.IsOpen)
                 {
                     // Raw caller ID text. Each read replaces the box with whatever is currently
-                    // buffered.
-                    txtReceive.Text = serialPort3.ReadExisting();
+                    // buffered, "" when nothing is (Mono's ReadExisting would wait for data).
+                    txtReceive.Text = serialPort3.BytesToRead > 0 ? serialPort3.ReadExisting() : "";
                 }
             }
             catch (Exception ex)
