@@ -614,11 +614,13 @@ namespace zallelio.UI
             if (search.ShowDialog() == DialogResult.OK)
             {
                 lblOnoma.Text = search.ONOMA;
+                // The tax number goes in first: the change of button2's text loads the balance
+                // and payment method of the customer whose tax number lblafm holds.
+                lblafm.Text = search.AFM;
                 button2.Text = search.EPWNYMO; 
                 lblepaggelma.Text = search.EPAGGELMA;
                 lbldieythinsi.Text = search.DIEYTHINSI;
                 lbldieythinsiypok.Text = search.DIEYTHINSIYPOK;
-                lblafm.Text = search.AFM;
                 lbldoy.Text = search.DOY;
                 lblgemh.Text = search.GEMH;
                 lbltilefono.Text = search.TILEFWNO;

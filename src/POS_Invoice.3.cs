@@ -195,7 +195,10 @@ namespace zallelio.UI
                     {
                         // The "A4+" grid takes ten columns, with code, discount percent, discount
                         // amount and net value. The other layout takes six columns. Each grid must
-                        // already be set up with matching columns, or Rows.Add fails.
+                        // already be set up with matching columns, or Rows.Add fails. The grid is
+                        // unbound while the line goes in and bound again after it (Mono's grid
+                        // loses the newest line of a table that was bound while empty).
+                        dataGridView1.DataSource = null;
                         if (txtPrinter.Text == "A4+")
                         {
 
@@ -501,6 +504,7 @@ namespace zallelio.UI
                 }
                 else
                 {
+                    dataGridView1.DataSource = null;
                     if (txtPrinter.Text == "A4+")
                     {
 
@@ -582,7 +586,7 @@ namespace zallelio.UI
                     {
                         decimal num1 = Convert.ToDecimal(txtPrice.Text);
                         decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2;
+                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
 
                         decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
 
@@ -590,9 +594,9 @@ namespace zallelio.UI
 
 
                         // The VAT for the line is price × quantity × rate / 100, using the
-                        // unrounded product. For example, 2 × 12.50 at 24 gives 25.00 × 24 / 100 =
-                        // 6.00, which is added to the running amount in txt24 and shown with two
-                        // decimals.
+                        // unrounded product less the line's discount %. For example, 2 × 12.50 at
+                        // 24 gives 25.00 × 24 / 100 = 6.00, which is added to the running amount
+                        // in txt24 and shown with two decimals.
                         decimal x31 = nk * num31 / 100;
 
                         decimal num3 = Convert.ToDecimal(txt6.Text);
@@ -612,7 +616,7 @@ namespace zallelio.UI
                     {
                         decimal num1 = Convert.ToDecimal(txtPrice.Text);
                         decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2;
+                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
 
                         decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
 
@@ -635,7 +639,7 @@ namespace zallelio.UI
                     {
                         decimal num1 = Convert.ToDecimal(txtPrice.Text);
                         decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2;
+                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
 
                         decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
 
@@ -659,7 +663,7 @@ namespace zallelio.UI
                     {
                         decimal num1 = Convert.ToDecimal(txtPrice.Text);
                         decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2;
+                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
 
                         decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
 
@@ -681,7 +685,7 @@ namespace zallelio.UI
                         label60.Text = "17%";
                         decimal num1 = Convert.ToDecimal(txtPrice.Text);
                         decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2;
+                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
 
                         decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
 
@@ -703,7 +707,7 @@ namespace zallelio.UI
                         label58.Text = "9%";
                         decimal num1 = Convert.ToDecimal(txtPrice.Text);
                         decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2;
+                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
 
                         decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
 

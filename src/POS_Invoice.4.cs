@@ -402,8 +402,11 @@ namespace zallelio.UI
             {
 
                 // Removing a row from inside a loop over SelectedRows changes that collection
-                // while it is being enumerated.
-                dataGridView1.Rows.RemoveAt(row.Index);
+                // while it is being enumerated. The line is taken out of the table the grid shows,
+                // with the grid unbound meanwhile (Mono's grid removes only its own row).
+                int index = row.Index;
+                dataGridView1.DataSource = null;
+                dataGridView.Rows.RemoveAt(index);
 
                 dataGridView1.DataSource = dataGridView;
 
@@ -427,8 +430,9 @@ namespace zallelio.UI
 
                 Decimal total01 = t + u + a + s;
 
+                // The discount handlers already put the VAT into txtTotal.
                 Decimal TotalFile = decimal.Parse(txtTotal.Text);
-                Decimal total4 = TotalFile + total01;
+                Decimal total4 = TotalFile;
 
                 txtTotal.Text = (total4).ToString();
 
@@ -485,8 +489,8 @@ namespace zallelio.UI
         }
 
         /// <summary>
-        /// The discount is a percentage of the subtotal. With subtotal 50.00 and 10, the total
-        /// becomes 45.00 and the amount 5.00.
+        /// The discount is a percentage of the subtotal with its VAT. With subtotal 50.00, VAT
+        /// 12.00 and 10, the total becomes 55.80 and the amount 6.20.
         /// </summary>
         private void TxtDiscount_TextChanged(object sender, EventArgs e)
         {
@@ -501,7 +505,7 @@ namespace zallelio.UI
             {
                 // The box is parsed as decimal here but as Int32 below. A value like "12.5" still
                 // updates the totals first, and only afterwards shows the error message.
-                var subtotals = decimal.Parse(txtSubtotal.Text);
+                var subtotals = decimal.Parse(txtSubtotal.Text) + decimal.Parse(textBox19.Text);
 
                 var discounteuro = decimal.Parse(txtDiscount.Text);
                 var discount = (100 - discounteuro) / 100 * subtotals;
@@ -509,8 +513,8 @@ namespace zallelio.UI
 
                 var disscouteuro = subtotals - discount;
                 // Writing the amount fires TxtDiscountEuro_TextChanged, which sets the total to
-                // subtotal minus amount. That gives the same figure as the percentage: 50.00 -
-                // 5.00 = 45.00.
+                // subtotal and VAT minus amount. That gives the same figure as the percentage:
+                // 62.00 - 6.20 = 55.80.
                 txtDiscountEuro.Text = disscouteuro.ToString();
 
             }
@@ -520,12 +524,12 @@ namespace zallelio.UI
                 {
                     int Discount = Convert.ToInt32(txtDiscount.Text);
                     // The limit is checked only after the totals have already been recalculated.
-                    // Clearing the box re-enters this handler with empty text, which makes no
-                    // further change.
+                    // Setting the box back to 0 re-enters this handler and restores the totals
+                    // without a discount.
                     if (Discount > 100)
                     {
                         MessageBox.Show("Bάλτε μια Έκπτωση μικρότερη του 100..!!", "Μη Έγκυρη Έκπτωση..", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtDiscount.Text = "";
+                        txtDiscount.Text = "0";
                     }
 
                 }
@@ -541,8 +545,8 @@ namespace zallelio.UI
         }
 
         /// <summary>
-        /// The discount is a fixed amount taken from the subtotal. With subtotal 50.00 and 5, the
-        /// total becomes 45.00.
+        /// The discount is a fixed amount taken from the subtotal with its VAT. With subtotal
+        /// 50.00, VAT 12.00 and 5, the total becomes 57.00.
         /// </summary>
         private void TxtDiscountEuro_TextChanged(object sender, EventArgs e)
         {
@@ -554,7 +558,7 @@ namespace zallelio.UI
             }
             else
             {
-                var subtotals = decimal.Parse(txtSubtotal.Text);
+                var subtotals = decimal.Parse(txtSubtotal.Text) + decimal.Parse(textBox19.Text);
 
                 var discounteuro = decimal.Parse(txtDiscountEuro.Text);
                 var discount = subtotals - discounteuro;
@@ -619,8 +623,9 @@ namespace zallelio.UI
             if (dataGridView1.CurrentRow != null)
             {
                 // Moves down one row, staying in the current column. Math.Min keeps the index at
-                // the last row instead of running past it.
-                dataGridView1.CurrentCell = dataGridView1.Rows[Math.Min(dataGridView1.CurrentRow.Index + 1, dataGridView1.Rows.Count - 1)].Cells[dataGridView1.CurrentCell.ColumnIndex];
+                // the last line instead of running onto the grid's empty new-row placeholder.
+                dataGridView1.CurrentCell = dataGridView1.Rows[Math.Min(dataGridView1.CurrentRow.Index + 1, dataGridView1.Rows.Count - 2)].Cells[dataGridView1.CurrentCell.ColumnIndex];
+                RowIndex = dataGridView1.CurrentRow.Index;
 
 
                 txtProductName.Text = dataGridView1.Rows[RowIndex].Cells[0].Value.ToString();
@@ -638,6 +643,7 @@ namespace zallelio.UI
             {
                 // Moves up one row. Math.Max stops the move at row 0.
                 dataGridView1.CurrentCell = dataGridView1.Rows[Math.Max(dataGridView1.CurrentRow.Index - 1, 0)].Cells[dataGridView1.CurrentCell.ColumnIndex];
+                RowIndex = dataGridView1.CurrentRow.Index;
 
                 txtProductName.Text = dataGridView1.Rows[RowIndex].Cells[0].Value.ToString();
                 txtPrice.Text = dataGridView1.Rows[RowIndex].Cells[1].Value.ToString();
@@ -706,9 +712,34 @@ namespace zallelio.UI
             }
 
         }
+        // The mark myDATA gave the document being issued, until SaveMark stores it.
+        string invoiceMark = "";
+
         /// <summary>
-        /// Sends the invoice XML from BODY.xml and acts on the reply. On success it stores the
-        /// returned mark and shows it; on any error status it lists the errors.
+        /// Writes the mark of a transmitted document to its tbl_invoiceRep row, the one with the
+        /// highest Αριθμός once button9 has inserted it.
+        /// </summary>
+        private void SaveMark()
+        {
+            if (invoiceMark != "")
+            {
+                try
+                {
+                    SqlConnection conn = new SqlConnection(myconnstrng);
+                    conn.Open();
+                    SqlCommand cmd = new SqlCommand("update tbl_invoiceRep set ΜΑΡΚ = @mark where Αριθμός = (select  max(inv.Αριθμός) from tbl_invoiceRep inv)", conn);
+                    cmd.Parameters.AddWithValue("@mark", invoiceMark);
+                    cmd.ExecuteNonQuery();
+                    conn.Close();
+                }
+                catch {}
+                invoiceMark = "";
+            }
+        }
+
+        /// <summary>
+        /// Sends the invoice XML from BODY.xml and acts on the reply. On success it keeps the
+        /// returned mark for SaveMark and shows it; on any error status it lists the errors.
         /// </summary>
         private async Task MakeRequest()
         {
@@ -781,20 +812,9 @@ namespace zallelio.UI
                                         string uid = xmlSuccess.GetElementsByTagName("invoiceUid")[0].InnerText;
                                         string mark = xmlSuccess.GetElementsByTagName("invoiceMark")[0].InnerText;
                                         this.qrUrl = xmlSuccess.GetElementsByTagName("qrUrl")[0].InnerText;
-
-                                        try
-                                        {
-                                            SqlConnection conn = new SqlConnection(myconnstrng);
-                                            conn.Open();
-                                            // The mark is written to the invoice row with the
-                                            // highest Αριθμός. This assumes the invoice just sent
-                                            // is the last one saved.
-                                            SqlCommand cmd = new SqlCommand("update tbl_invoiceRep set ΜΑΡΚ = @mark where Αριθμός = (select  max(inv.Αριθμός) from tbl_invoiceRep inv)", conn);
-                                            cmd.Parameters.AddWithValue("@mark", mark);
-                                            cmd.ExecuteNonQuery();
-                                            conn.Close();
-                                        }
-                                        catch {}
+                                        // button9 saves the document's tbl_invoiceRep row after
+                                        // this reply, so SaveMark writes the mark once it has.
+                                        invoiceMark = mark;
 
                                         MessageBox.Show("Το Παραστατικό Διαβιβάστηκε Επιτυχώς στο myDATA της ΑΑΔΕ με τα Παρακάτω Στοιχεία Σήμανσης :\r\n\r\n" + statuscode + "\r\n\r\n UID :" + uid + "\r\n\r\n(Μ.ΑΡ.Κ.) : " + mark + "\r\n---------------------------------------------------------------------\r\n\r\n" + "Νόμιμος Διαβιβαστής : Contoso Transmit Services".ToString(), "Επιτυχής Διαβίβαση στα Ηλεκτρονικά Βιβλία - (myDATA)", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                                         break;

@@ -211,6 +211,11 @@ namespace zallelio.UI
                     }
 
 
+                    // A document that is not transmitted, or whose transmission fails, gets no QR
+                    // code or mark left over from an earlier document.
+                    qrUrl = "";
+                    invoiceMark = "";
+
                     // txtPrinter picks one of four output modes: "WWW", empty, "A4" or "A4+". Each
                     // block is checked separately and does its own numbering, balance, stock and
                     // recording steps.
@@ -254,16 +259,24 @@ namespace zallelio.UI
                             txtTotal.Text = sum.ToString("0.00");
 
                             writer.WriteLine("IV|" + lblafm.Text + "|" + lblOnoma.Text + "|" + lblepaggelma.Text + "|" + lbldoy.Text + "|" + lbldieythinsi.Text + "|" + lbltilefono.Text + "|0");
-                            // Item fields in order: columns 0, 4, 1 and 6. An empty cell in any of
-                            // them throws a NullReferenceException here.
-                            writer.WriteLine("SI|" + dataGridView1.Rows[j].Cells[0].Value.ToString() + "|" + dataGridView1.Rows[j].Cells[4].Value.ToString() + "|" + dataGridView1.Rows[j].Cells[1].Value.ToString() + "|" + dataGridView1.Rows[j].Cells[6].Value.ToString());
+                            // Item fields in order: columns 0, 4, 1 and 2 (description, quantity,
+                            // price, VAT). An empty cell in any of them throws a
+                            // NullReferenceException here.
+                            writer.WriteLine("SI|" + dataGridView1.Rows[j].Cells[0].Value.ToString() + "|" + dataGridView1.Rows[j].Cells[4].Value.ToString() + "|" + dataGridView1.Rows[j].Cells[1].Value.ToString() + "|" + dataGridView1.Rows[j].Cells[2].Value.ToString());
                         }
 
                         writer.WriteLine("CK|4"); // κλειστη ολοκληρωσης παραστατικου
                         writer.Close();
                         // The document number is assigned only after the file is closed.
-                        // _CurrentInvoiceNumber is the number read below.
+                        // _CurrentInvoiceNumber is the number read below, and its row in the
+                        // counter table moves the numbering on for the next document.
                         autonumber();
+                        SqlConnection sqlCon10 = new SqlConnection(myconnstrng);
+                        sqlCon10.Open();
+                        SqlCommand cmdsql10 = new SqlCommand("INSERT INTO tbl_InvoicePOSNo(InvPOSNo)VALUES(@InvNo)", sqlCon10);
+                        cmdsql10.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
+                        cmdsql10.ExecuteNonQuery();
+                        sqlCon10.Close();
 
                         var k = dataGridView1.Rows.Count;
                         // Each pass sets the same header fields on ak, so after the loop ak holds
@@ -358,16 +371,16 @@ namespace zallelio.UI
 
                         var o = dataGridView1.Rows.Count;
                         // The sales log and its backup table get the same rows. Here the
-                        // description, price, VAT and quantity come from columns 1, 2, 3 and 8.
+                        // description, price, VAT and quantity come from columns 0, 1, 2 and 4.
                         for (int p = 0; p < o - 1; p++)
                         {
                             SqlCommand cmdsql = new SqlCommand("INSERT INTO tbl_ProdRep (Περιγραφή, Τιμή, ΦΠΑ, Ποσότητα, ΧΕΙΡΙΣΤΗΣ, Ημερομηνία_Συναλλαγής) " +
                             "VALUES (@perigrafi, @timi, @fpa, @posotita, @xeiristis, @imerominia)", sqlCon11);
                             // A null cell is stored as an empty string instead of throwing.
-                            cmdsql.Parameters.AddWithValue("@perigrafi", dataGridView1.Rows[p].Cells[1].Value?.ToString() ?? "");
-                            cmdsql.Parameters.AddWithValue("@timi", dataGridView1.Rows[p].Cells[2].Value?.ToString() ?? "");
-                            cmdsql.Parameters.AddWithValue("@fpa", dataGridView1.Rows[p].Cells[3].Value?.ToString() ?? "");
-                            cmdsql.Parameters.AddWithValue("@posotita", dataGridView1.Rows[p].Cells[8].Value?.ToString() ?? "");
+                            cmdsql.Parameters.AddWithValue("@perigrafi", dataGridView1.Rows[p].Cells[0].Value?.ToString() ?? "");
+                            cmdsql.Parameters.AddWithValue("@timi", dataGridView1.Rows[p].Cells[1].Value?.ToString() ?? "");
+                            cmdsql.Parameters.AddWithValue("@fpa", dataGridView1.Rows[p].Cells[2].Value?.ToString() ?? "");
+                            cmdsql.Parameters.AddWithValue("@posotita", dataGridView1.Rows[p].Cells[4].Value?.ToString() ?? "");
                             cmdsql.Parameters.AddWithValue("@xeiristis", lblClerk.Text);
                             // The log time is the clock at the moment of insert, in month-day-year
                             // order, not the date picker's value.
@@ -384,10 +397,10 @@ namespace zallelio.UI
                         {
                             SqlCommand cmdsql = new SqlCommand("INSERT INTO tbl_ProdRepBackup (Περιγραφή, Τιμή, ΦΠΑ, Ποσότητα, ΧΕΙΡΙΣΤΗΣ, Ημερομηνία_Συναλλαγής) " +
                             "VALUES (@perigrafi, @timi, @fpa, @posotita, @xeiristis, @imerominia)", sqlCon12);
-                            cmdsql.Parameters.AddWithValue("@perigrafi", dataGridView1.Rows[p].Cells[1].Value?.ToString() ?? "");
-                            cmdsql.Parameters.AddWithValue("@timi", dataGridView1.Rows[p].Cells[2].Value?.ToString() ?? "");
-                            cmdsql.Parameters.AddWithValue("@fpa", dataGridView1.Rows[p].Cells[3].Value?.ToString() ?? "");
-                            cmdsql.Parameters.AddWithValue("@posotita", dataGridView1.Rows[p].Cells[8].Value?.ToString() ?? "");
+                            cmdsql.Parameters.AddWithValue("@perigrafi", dataGridView1.Rows[p].Cells[0].Value?.ToString() ?? "");
+                            cmdsql.Parameters.AddWithValue("@timi", dataGridView1.Rows[p].Cells[1].Value?.ToString() ?? "");
+                            cmdsql.Parameters.AddWithValue("@fpa", dataGridView1.Rows[p].Cells[2].Value?.ToString() ?? "");
+                            cmdsql.Parameters.AddWithValue("@posotita", dataGridView1.Rows[p].Cells[4].Value?.ToString() ?? "");
                             cmdsql.Parameters.AddWithValue("@xeiristis", lblClerk.Text);
                             cmdsql.Parameters.AddWithValue("@imerominia", DateTime.Now.ToString("MM-dd-yyyy HH:mm:ss"));
                             sqlCon12.Open();
@@ -499,6 +512,7 @@ namespace zallelio.UI
                             command1.Parameters.Add("@qun1", SqlDbType.Decimal).Value = quantity1;
                             command1.Parameters.Add("@num1", SqlDbType.VarChar).Value = number1;
                             command1.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) + decimal.Parse(txtTotal.Text)).ToString("0.00");
 
                             // Each document type below has its own numbering routine and its own
                             // number table. The type string must match the combo text exactly,
@@ -1083,6 +1097,7 @@ namespace zallelio.UI
                         cmd21.ExecuteNonQuery();
 
                         cont21.Close();
+                        SaveMark();
 
 
 
@@ -1274,6 +1289,22 @@ namespace zallelio.UI
 
                             textBox18.Text = Ektipotes.seira1;
                             textBox18.Text = Properties.Settings.Default.Seira;
+
+                            // As in the other invoice branches: the new balance is the previous one,
+                            // and on credit the total is added to it and to the stored balance.
+                            lblneoypol.Text = decimal.Parse(lblproigypol.Text).ToString("0.00");
+                            if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
+                            {
+                                lblneoypol.Text = (decimal.Parse(lblproigypol.Text) + decimal.Parse(txtTotal.Text)).ToString("0.00");
+                                SqlConnection sqlCon2 = new SqlConnection(myconnstrng);
+                                sqlCon2.Open();
+                                string insQuery1 = "UPDATE tbl_Customers \r\n                          SET Υπόλοιπο = Υπόλοιπο + @qun2 \r\n                          WHERE ΑΦΜ=@num2";
+                                SqlCommand command1 = new SqlCommand(insQuery1, sqlCon2);
+                                command1.Parameters.Add("@qun2", SqlDbType.Decimal).Value = Convert.ToDouble(txtTotal.Text);
+                                command1.Parameters.Add("@num2", SqlDbType.VarChar).Value = lblafm.Text;
+                                command1.ExecuteNonQuery();
+                                sqlCon2.Close();
+                            }
                             try
                             {
                                 XMLFILE_TIM_POL();
@@ -1935,6 +1966,7 @@ namespace zallelio.UI
                             cmd21.ExecuteNonQuery();
 
                             cont21.Close();
+                            SaveMark();
 
                             var n = dataGridView1.Rows.Count;
                             for (int m = 0; m < n - 1; m++)
@@ -3583,21 +3615,21 @@ namespace zallelio.UI
                         cmd21.ExecuteNonQuery();
 
                         cont21.Close();
+                        SaveMark();
 
 
                         var n = dataGridView1.Rows.Count;
                         for (int m = 0; m < n - 1; m++)
                         {
                             SqlConnection consql = new SqlConnection(myconnstrng);
-                            // This mode also stores a product code, discount, discount amount and
-                            // value after discount, from columns 5 to 9. The code comes from
-                            // lblkwdikos, so every line of the document gets the same code.
+                            // This mode also stores each line's product code (column 0), discount,
+                            // discount amount and value after discount.
                             SqlCommand cmdsql = new SqlCommand("INSERT INTO tbl_ProdRepInvoice (Αριθμός_Παραστατικού, Σειρά, ΑΦΜ, Κωδικός, Περιγραφή, Τιμή, ΦΠΑ, ΜΜ, Εκπτ, Εκπτ_Ποσό, Αξία_Μετά_Εκπτ, Ποσ, Σύνολο, Ημερομηνία_Συναλλαγής) " +
                                 "VALUES (@arithmos, @seira, @afm, @kwdikos, @perigrafi, @timi, @fpa, @mm, @ekpt, @ekptposo, @axia, @pos, @synolo, @imerominia)", consql);
                             cmdsql.Parameters.AddWithValue("@arithmos", _CurrentInvoiceNumber.ToString());
                             cmdsql.Parameters.AddWithValue("@seira", textBox18.Text);
                             cmdsql.Parameters.AddWithValue("@afm", lblafm.Text);
-                            cmdsql.Parameters.AddWithValue("@kwdikos", lblkwdikos.Text);
+                            cmdsql.Parameters.AddWithValue("@kwdikos", dataGridView1.Rows[m].Cells[0].Value.ToString());
                             cmdsql.Parameters.AddWithValue("@perigrafi", dataGridView1.Rows[m].Cells[1].Value.ToString());
                             cmdsql.Parameters.AddWithValue("@timi", dataGridView1.Rows[m].Cells[2].Value.ToString());
                             cmdsql.Parameters.AddWithValue("@fpa", dataGridView1.Rows[m].Cells[3].Value.ToString());

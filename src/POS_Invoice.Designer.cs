@@ -46,15 +46,17 @@ namespace zallelio.UI
                 txtPrice.Text = dataGridView2.Rows[rowIndex].Cells[2].Value.ToString();
                 txtTaxRate.Text = dataGridView2.Rows[rowIndex].Cells[3].Value.ToString();
                 txtQuantity.Text = dataGridView2.Rows[rowIndex].Cells[8].Value.ToString();
-                comboBox3.Text = dataGridView2.Rows[rowIndex].Cells[4].Value.ToString();
+                comboBox1.Text = dataGridView2.Rows[rowIndex].Cells[4].Value.ToString();
             }
             else
             {
-                txtProductName.Text = dataGridView2.Rows[rowIndex].Cells[0].Value.ToString();
-                txtPrice.Text = dataGridView2.Rows[rowIndex].Cells[1].Value.ToString();
-                txtTaxRate.Text = dataGridView2.Rows[rowIndex].Cells[2].Value.ToString();
-                txtQuantity.Text = dataGridView2.Rows[rowIndex].Cells[4].Value.ToString();
-                comboBox3.Text = dataGridView2.Rows[rowIndex].Cells[3].Value.ToString();
+                // Read by column name: the earlier document's lines come with six columns at load
+                // and with ten (Κωδικός first) once a line has been added.
+                txtProductName.Text = dataGridView2.Rows[rowIndex].Cells["Περιγραφή"].Value.ToString();
+                txtPrice.Text = dataGridView2.Rows[rowIndex].Cells["Τιμή"].Value.ToString();
+                txtTaxRate.Text = dataGridView2.Rows[rowIndex].Cells["ΦΠΑ"].Value.ToString();
+                txtQuantity.Text = dataGridView2.Rows[rowIndex].Cells["Ποσ"].Value.ToString();
+                comboBox1.Text = dataGridView2.Rows[rowIndex].Cells["ΜΜ"].Value.ToString();
             }
 
         }

@@ -78,6 +78,8 @@ namespace zallelio.UI
                 foreach (var product in products)
                 {
                     var button = new Button { Text = product.Περιγραφή, Tag = products, Size = new System.Drawing.Size(120, 60) };
+                    // label71 carries the product's category into its line (Btn1_Click).
+                    button.Click += (s, e) => label71.Text = (string)page.Tag;
                     button.Click += Btn1_Click;
                     panel.Controls.Add(button);
                 }

@@ -20,7 +20,6 @@ namespace zallelio.UI
         {
             txtBarcode.Focus();
 
-            label18.Text = "0.00";
             SqlConnection conn = new SqlConnection(myconnstrng);
             string TelephoneNum = label22.Text;
 
@@ -576,9 +575,7 @@ namespace zallelio.UI
                             try
                             {
                                 conn1.Open();
-                                // In this branch the refresh loads only 13% rows, and it loads
-                                // them into dataGridView3; dataGridView1 stays cleared.
-                                string query = "SELECT Περιγραφή, Τιμή, ΦΠΑ, Τμ, Ποσ, Σύνολο FROM tbl_TempPOS WHERE Τηλέφωνο=@Telephone AND ΦΠΑ = '13.00'";
+                                string query = "SELECT * FROM tbl_TempPOS WHERE Τηλέφωνο=@Telephone";
 
                                 SqlCommand selectCmd = new SqlCommand(query, conn1);
                                 selectCmd.Parameters.AddWithValue("@Telephone", TelephoneNum);
@@ -587,7 +584,7 @@ namespace zallelio.UI
                                 SqlDataReader myReader1 = selectCmd.ExecuteReader();
                                 while (myReader1.Read())
                                 {
-                                    dataGridView3.Rows.Add(myReader1[0], myReader1[1], myReader1[2], myReader1[3], myReader1[4], myReader1[5]);
+                                    dataGridView1.Rows.Add(myReader1[0], myReader1[1], myReader1[2], myReader1[3], myReader1[4], myReader1[5], myReader1[6], myReader1[7]);
 
                                 }
                                 myReader1.Close();
@@ -1048,9 +1045,10 @@ namespace zallelio.UI
         }
 
         /// <summary>
-        /// "Απόδειξη"/"Έκδοση": prints the receipt of the order (pd_CreateReceipt1) on the till
-        /// printer (Printer5), records its number in tbl_ReceiptNo so that autonumber gives the
-        /// next receipt the next number, and clears the order and its customer for the next sale.
+        /// "Απόδειξη"/"Έκδοση": prints the receipt of the order (pd_CreateReceipt1, or the fiscal
+        /// layout when a fiscal device is set) on the till printer (Printer5), records its number in
+        /// tbl_ReceiptNo so that autonumber gives the next receipt the next number, and clears the
+        /// order and its customer for the next sale.
         /// </summary>
         private void Button4_Click(object sender, EventArgs e)
         {
@@ -1067,7 +1065,26 @@ namespace zallelio.UI
                 {
                     pd.PrinterSettings.PrinterName = txtPrinter5.Text.ToString();
                 }
-                pd.PrintPage += new PrintPageEventHandler(pd_CreateReceipt1);
+                if (txtTameiaki.Text == "")
+                {
+                    pd.PrintPage += new PrintPageEventHandler(pd_CreateReceipt1);
+                }
+                else
+                {
+                    // With a fiscal device set, the receipt goes to the device as a file in its folder
+                    // (Output), named by the receipt number that its answer file carries; the fiscal
+                    // layout ("A4" chooses the A4 one) waits for that answer and prints its signature.
+                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(Properties.Settings.Default.Output + "Receipt" + label17.Text + ".txt", false, System.Text.Encoding.GetEncoding(1253)))
+                    {
+                        writer.WriteLine(label17.Text + "|" + label8.Text + "|" + label7.Text);
+                        for (int i = 0; i < dataGridView1.Rows.Count - 1; i++)
+                        {
+                            writer.WriteLine(dataGridView1.Rows[i].Cells[0].Value + "|" + dataGridView1.Rows[i].Cells[4].Value + "|" + dataGridView1.Rows[i].Cells[1].Value + "|" + dataGridView1.Rows[i].Cells[2].Value);
+                        }
+                        writer.WriteLine("ΣΥΝΟΛΟ|" + txtTotal.Text);
+                    }
+                    pd.PrintPage += txtTameiaki.Text == "A4" ? new PrintPageEventHandler(pd_FiscalReceiptA4) : new PrintPageEventHandler(pd_FiscalReceipt);
+                }
                 pd.Print();
             }
             catch (Exception ex)

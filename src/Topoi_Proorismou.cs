@@ -28,9 +28,21 @@ namespace zallelio.UI
 
         private System.ComponentModel.IContainer components = null;
 
-        public Topoi_Proorismou()
+        // Whose branches are listed and what the place is called in the captions.
+        private readonly string afm;
+        private readonly string topos;
+
+        public Topoi_Proorismou() : this(POS_Invoice.AFM, "Τόπος Προορισμού", "ΤΟΠΟΣ ΠΡΟΟΡΙΣΜΟΥ")
+        {
+        }
+
+        protected Topoi_Proorismou(string afm, string topos, string title)
         {
             InitializeComponent();
+            this.afm = afm;
+            this.topos = topos;
+            Text = topos;
+            label1.Text = title;
         }
 
         private void Topoi_Proorismou_Load(object sender, EventArgs e)
@@ -53,7 +65,7 @@ namespace zallelio.UI
             {
                 string sql = "SELECT Διεύθυνση FROM tbl_Ypokatasthmata WHERE ΑΦΜ = @afm AND Διεύθυνση LIKE @keywords ORDER BY Διεύθυνση";
                 SqlCommand cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddWithValue("@afm", POS_Invoice.AFM);
+                cmd.Parameters.AddWithValue("@afm", afm);
                 cmd.Parameters.AddWithValue("@keywords", "%" + keywords + "%");
                 SqlDataAdapter sda = new SqlDataAdapter(cmd);
                 conn.Open();
@@ -74,7 +86,7 @@ namespace zallelio.UI
         {
             if (dataGridView1.CurrentRow == null)
             {
-                MessageBox.Show("Παρακαλώ Επιλέξτε ένα Τόπο Προορισμού..!!", "Τόπος Προορισμού", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Παρακαλώ Επιλέξτε ένα " + topos.Replace("Τόπος", "Τόπο") + "..!!", topos, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             DataGridViewRow row = dataGridView1.CurrentRow;
@@ -151,7 +163,6 @@ namespace zallelio.UI
             label1.Name = "label1";
             label1.Size = new Size(250, 26);
             label1.TabIndex = 0;
-            label1.Text = "ΤΟΠΟΣ ΠΡΟΟΡΙΣΜΟΥ";
             label2.AutoSize = true;
             label2.Font = new Font("Arial", 12f, FontStyle.Bold, GraphicsUnit.Point, 161);
             label2.Location = new Point(12, 60);
@@ -213,7 +224,6 @@ namespace zallelio.UI
             MinimizeBox = false;
             Name = "Topoi_Proorismou";
             StartPosition = FormStartPosition.CenterScreen;
-            Text = "Τόπος Προορισμού";
             Load += Topoi_Proorismou_Load;
             panel1.ResumeLayout(false);
             panel1.PerformLayout();

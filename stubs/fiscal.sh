@@ -32,10 +32,11 @@ while true; do
         [ -f "$f" ] || continue
         name=$(basename "$f")
         case "$name" in Answer*) continue ;; esac
-        id="$name $(stat -c '%Y %s' "$f")"
+        # the program empties the folder once it has printed, so a file may be gone by now
+        id="$name $(stat -c '%Y %s' "$f" 2>/dev/null)" || continue
         [ -z "${done_files[$id]}" ] || continue
         # wait until the program has finished writing the file
-        [ $(( $(date +%s) - $(stat -c %Y "$f") )) -ge 1 ] || continue
+        [ $(( $(date +%s) - $(stat -c %Y "$f" 2>/dev/null || date +%s) )) -ge 1 ] || continue
         done_files[$id]=1
         number=$(echo "$name" | grep -o '[0-9]\+' | tail -n 1)
         if [ -z "$number" ]; then
