@@ -947,6 +947,7 @@ namespace zallelio.UI
                                 command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                                 command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                                 command13.ExecuteNonQuery();
+                                lblneoypol.Text = decimal.Parse(lblproigypol.Text).ToString("0.00");
 
                                 if (!string.IsNullOrEmpty(textBox17.Text))
                                 {
@@ -978,6 +979,7 @@ namespace zallelio.UI
                                 command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                                 command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                                 command13.ExecuteNonQuery();
+                                lblneoypol.Text = decimal.Parse(lblproigypol.Text).ToString("0.00");
                                 try
                                 {
                                     XMLFILE_ALP();
@@ -1021,6 +1023,7 @@ namespace zallelio.UI
                                 command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                                 command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                                 command13.ExecuteNonQuery();
+                                lblneoypol.Text = decimal.Parse(lblproigypol.Text).ToString("0.00");
                                 try
                                 {
                                     XMLFILE_APY();
@@ -1732,6 +1735,7 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
                             try
                             {
                                 XMLFILE_ALP();
@@ -1774,6 +1778,7 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
                             try
                             {
                                 XMLFILE_APY();
@@ -1851,6 +1856,7 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun2", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num2", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
                             sqlCon23.Close();
                         }
 
@@ -2318,6 +2324,7 @@ namespace zallelio.UI
                             command132.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity132;
                             command132.Parameters.Add("@num112", SqlDbType.VarChar).Value = number132;
                             command132.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
                             try
                             {
                                 XMLFILE_ALP();
@@ -3509,6 +3516,7 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun22", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num22", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
                             sqlCon23.Close();
                         }
 
@@ -3532,6 +3540,7 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
                             try
                             {
                                 XMLFILE_APY();

@@ -279,6 +279,7 @@ namespace zallelio.Tests
                 Assert.Contains("ΤΕΜ:2 x Τιμή: 2.50 | ΦΠΑ: 13.00%", text);
                 Assert.Contains("Καθαρή Αξία: 5.00 €", text);
                 Assert.Contains("Αξία ΦΠΑ:    0.65 €", text);
+                Assert.Contains("ΣΥΝΟΛΟ : 5.65 €", text);
                 Assert.Contains("mark=" + mark + "&", PdfQrCode(pdf));
             }
             finally { Reset(); }
@@ -342,7 +343,7 @@ namespace zallelio.Tests
                 string mark = MarkShown(Issue(inv));
 
                 Assert.Equal(42.70m, Balance());
-                Assert.Equal(mark, Header()["ΜΑΡΚ"]);
+                Assert.Equal("42.70|" + mark, Header()["Νέο_Υπόλοιπο"] + "|" + Header()["ΜΑΡΚ"]);
                 Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM tbl_ApodLianPolPOSNo")));
                 XElement body = Body();
                 Assert.Equal("11.1", (string)body.Descendants(Inv + "invoiceType").Single());
@@ -368,7 +369,7 @@ namespace zallelio.Tests
                 Issue(inv);
 
                 Assert.Equal((decimal)balance, Balance());
-                Assert.Equal(payment, Header()["Τρόπος_Πληρωμής"]);
+                Assert.Equal(payment + "|" + ((decimal)balance).ToString("0.00"), Header()["Τρόπος_Πληρωμής"] + "|" + Header()["Νέο_Υπόλοιπο"]);
             }
             finally { Reset(); }
         }
