@@ -11,7 +11,7 @@ namespace zallelio.UI
     {
         public string APOSTOLI => PROORISMOS;
 
-        public Topoi_Fortosis() : base(Settings.Default.AFM_GSIS, "Τόπος Φόρτωσης", "ΤΟΠΟΣ ΦΟΡΤΩΣΗΣ")
+        public Topoi_Fortosis() : base("Topoi_Fortosis", Settings.Default.AFM_GSIS, "Τόπος Φόρτωσης", "ΤΟΠΟΣ ΦΟΡΤΩΣΗΣ")
         {
         }
     }
