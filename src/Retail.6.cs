@@ -591,34 +591,22 @@ namespace zallelio.UI
         // scale, caller ID). A port that cannot be opened is reported and stays closed.
         public void OpenSerialPort()
         {
-            try
-            {
-                serialPort1.PortName = lblSerialPortScanner.Text;
-                serialPort1.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            OpenPort(serialPort1, lblSerialPortScanner.Text);
         }
         public void OpenSerialPort2()
         {
-            try
-            {
-                serialPort2.PortName = lblserialportscale.Text;
-                serialPort2.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            OpenPort(serialPort2, lblserialportscale.Text);
         }
         public void OpenSerialPort3()
         {
+            OpenPort(serialPort3, lblserialportcallerid.Text);
+        }
+        private void OpenPort(System.IO.Ports.SerialPort port, string name)
+        {
             try
             {
-                serialPort3.PortName = lblserialportcallerid.Text;
-                serialPort3.Open();
+                port.PortName = name;
+                port.Open();
             }
             catch (Exception ex)
             {
