@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using zallelio.Properties;
 using System.Configuration;
+using DGVPrinterHelper;
 
 namespace zallelio.UI
 {
@@ -137,6 +138,14 @@ namespace zallelio.UI
 
         private void button3_Click(object sender, EventArgs e)
         {
+            // Prints the list with the screen's title, and its total and count in the footer, on
+            // the printer chosen in the print dialog.
+            DGVPrinter printer = new DGVPrinter();
+            printer.Title = label4.Text;
+            printer.PageNumbers = true;
+            printer.PorportionalColumns = true;
+            printer.Footer = label3.Text + " " + label2.Text + "\r\n" + groupBox2.Text + ": " + label1.Text;
+            printer.PrintDataGridView(dataGridView1);
         }
 
         internal static void ExportToFile(DataGridView dataGridView1, string filename)

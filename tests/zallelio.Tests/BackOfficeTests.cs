@@ -52,6 +52,39 @@ namespace zallelio.Tests
             Ui.CloseAll();
         }
 
+        [Fact]
+        public void PrintPrintsTheOpenBalancesWithTheirTitleAndTotal()
+        {
+            Customers();
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(folder);
+            var before = Directory.GetFiles(folder);
+            var screen = new Anoiktaypoloipa();
+            screen.Show();
+            Application.DoEvents();
+            Assert.Equal(new[] { "Print|" }, Ui.Answering(DialogResult.OK, () => Ui.Click(screen, "button3")));
+            // The page in drawing order, with the words that the narrow columns break joined again.
+            string text = "";
+            var until = DateTime.Now.AddSeconds(30);
+            while (!text.Contains("14.75") && DateTime.Now < until)
+            {
+                foreach (string pdf in Directory.GetFiles(folder).Except(before))
+                {
+                    var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-raw \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                    text = System.Text.RegularExpressions.Regex.Replace(p.StandardOutput.ReadToEnd(), "[-\u2010]\n", "");
+                    p.WaitForExit();
+                }
+                Application.DoEvents();
+            }
+            Assert.StartsWith("Ανοικτά - Εκρεμμή Υπόλοιπα Πελατών\n", text);
+            Assert.Contains("\nΠαπαδόπουλος\n", text);
+            Assert.Contains("\nΓεωργίου\n", text);
+            Assert.DoesNotContain("Νικολάου", text);
+            // pdftotext loses the € of the total's caption.
+            Assert.Matches("\nΣύνολο σε Ευρώ .*: 14.75\nΠοσότητα: 2\n", text);
+            Ui.CloseAll();
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
         {
             foreach (Control child in c.Controls)
