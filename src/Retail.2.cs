@@ -66,6 +66,8 @@ namespace zallelio.UI
             lblME.Text = "";
             label48.Text = String.Empty;
             label32.Text = "";
+            // A reopened order ends here as saving it does, so the next sale does not load it.
+            Orders.Telephone = "";
             // The temporary order is deleted only when the phone label still shows its placeholder
             // or is empty, which is the case of a customer with no name. Rows whose phone column
             // holds that same text are the ones removed.

@@ -28,6 +28,30 @@ namespace zallelio.UI
 
 
             String strDte = txtDiscount.Text;
+            // The value is checked before any total is written. A refused value (above 100, or not
+            // a whole number such as "12.5" or a letter) sets the box back to 0, which re-enters
+            // this handler and restores the total of the order without discount.
+            if (txtDiscount.Text != "")
+            {
+                try
+                {
+                    int discount = Convert.ToInt32(txtDiscount.Text);
+                    if (discount > 100)
+                    {
+
+                        MessageBox.Show("Bάλτε μια Έκπτωση μικρότερη του 100..!!", "Μη Έγκυρη Έκπτωση..", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtDiscount.Text = "0";
+                        return;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("ΛΑΘΟΣ ΤΙΜΗ");
+                    txtDiscount.Text = "0";
+                    return;
+                }
+            }
+
             // Empty text skips the calculation, so the total and the euro discount keep their
             // previous values.
             if (strDte == "")
@@ -46,28 +70,6 @@ namespace zallelio.UI
                 decimal dis1 = (subtotal - total);
                 txtDiscountEuro.Text = dis1.ToString();
 
-            }
-
-            // The upper bound is checked after the total has already been written, so 120 first
-            // shows -0.2 × subtotal until the box is cleared. The integer conversion also rejects
-            // fractional input such as "12.5" with the error message, even though the calculation
-            // above accepted it.
-            if (txtDiscount.Text != "")
-            {
-                try
-                {
-                    int discount = Convert.ToInt32(txtDiscount.Text);
-                    if (discount > 100)
-                    {
-
-                        MessageBox.Show("Bάλτε μια Έκπτωση μικρότερη του 100..!!", "Μη Έγκυρη Έκπτωση..", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtDiscount.Text = "";
-                    }
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show("ΛΑΘΟΣ ΤΙΜΗ");
-                }
             }
         }
         private void Retail_Load(object sender, EventArgs e)
@@ -940,9 +942,11 @@ namespace zallelio.UI
         {
             if (dataGridView1.CurrentRow != null)
             {
-                // Math.Min keeps the selection on the last row when it is already there. Calling
-                // the click handler loads that row into the edit boxes.
-                dataGridView1.CurrentCell = dataGridView1.Rows[Math.Min(dataGridView1.CurrentRow.Index + 1, dataGridView1.Rows.Count - 1)].Cells[dataGridView1.CurrentCell.ColumnIndex];
+                // Math.Min keeps the selection on the last line when it is already there (Count - 2,
+                // as in Button9_Click: the grid's last row is the empty new-entry row; Math.Max keeps
+                // an empty sale on that row). Calling the click handler loads that row into the edit
+                // boxes.
+                dataGridView1.CurrentCell = dataGridView1.Rows[Math.Max(Math.Min(dataGridView1.CurrentRow.Index + 1, dataGridView1.Rows.Count - 2), 0)].Cells[dataGridView1.CurrentCell.ColumnIndex];
                 DataGridView1_CellClick(dataGridView1, new DataGridViewCellEventArgs(dataGridView1.CurrentCell.ColumnIndex, dataGridView1.CurrentRow.Index));
                 txtBarcode.Focus();
             }

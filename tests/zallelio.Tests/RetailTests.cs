@@ -419,19 +419,62 @@ namespace zallelio.Tests
         }
 
         [Fact]
-        public void DiscountAboveHundredOrWithDecimalsIsRefused()
+        public void NextStopsOnTheLastLineSoDeleteTakesThatLineOffTheSale()
         {
             Data();
             var r = FromMenu("zeroitGlassButton1");
             Press(r, "Φραπέ");
-            var seen = Ui.Answering(DialogResult.OK, () => Type(r, "txtDiscount", "120"));
+            Press(r, "Σουβλάκι");
+            Ui.Click(r, "button9");
+            Ui.Click(r, "button6");
+            Assert.Equal(1, Ui.Find<DataGridView>(r, "dataGridView1").CurrentRow.Index);
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(r, "button5")));
+            Assert.Equal(new[] { "Φραπέ 1.00 x 2.50" }, Lines(r));
+            Assert.Equal("2.50", Text(r, "txtSubtotal"));
+            Assert.Equal(new object[] { "Φραπέ" }, Db.Query("SELECT Περιγραφή FROM tbl_TempPOS").Rows.Cast<DataRow>().Select(x => x[0]));
+        }
+
+        [Fact]
+        public void RefusedOrMalformedDiscountLeavesTheTotalWithoutDiscount()
+        {
+            Data();
+            var r = FromMenu("zeroitGlassButton1");
+            Press(r, "Φραπέ");
+            Type(r, "txtDiscount", "10");
+            var seen = Ui.Answering(DialogResult.OK, () => Type(r, "txtDiscount", "150"));
             Assert.Equal(new[] { "Μη Έγκυρη Έκπτωση..|Bάλτε μια Έκπτωση μικρότερη του 100..!!" }, seen);
-            Assert.Equal("", Text(r, "txtDiscount"));
+            Assert.Equal("0", Text(r, "txtDiscount"));
+            Assert.Equal("2.50", Text(r, "txtTotal"));
+            seen = Ui.Answering(DialogResult.OK, () => Type(r, "txtDiscount", "α"));
+            Assert.Equal(new[] { "|ΛΑΘΟΣ ΤΙΜΗ" }, seen);
+            Assert.Equal("2.50", Text(r, "txtTotal"));
             seen = Ui.Answering(DialogResult.OK, () => Type(r, "txtDiscount", "12.5"));
             Assert.Equal(new[] { "|ΛΑΘΟΣ ΤΙΜΗ" }, seen);
             seen = Ui.Answering(DialogResult.OK, () => Type(r, "txtDiscount", "100"));
             Assert.Empty(seen);
             Assert.Equal("0.00", Text(r, "txtTotal"));
+        }
+
+        [Fact]
+        public void AReopenedOrderLeftByTheExitStaysOutOfTheNextSale()
+        {
+            Data();
+            Db.Exec("INSERT INTO tbl_CustOrders (Διεύθυνση, Επωνυμία, Τηλέφωνο) VALUES (@p0, @p1, @p2)", "Ερμού 5", "Ιωάννου", Phone);
+            foreach (var product in new[] { "Σουβλάκι", "Φραπέ" })
+                Db.Exec("INSERT INTO tbl_TempPOS (Περιγραφή, Τιμή, ΦΠΑ, Τμ, Ποσ, Σύνολο, Τηλέφωνο) VALUES (@p0, 2, 24, '1', 1, 2, @p1)", product, Phone);
+            var r = FromMenu("zeroitGlassButton4");
+            Ui.Click(r, "button19");
+            Ui.Click(Ui.Open<Orders>(), "button1");
+            r = Ui.Open<Retail>();
+            Assert.Equal(2, Lines(r).Length);
+            Ui.Click(r, "pictureBox3");
+
+            Ui.Answering(DialogResult.OK, () => Ui.Click(Ui.Open<Leitourgies>(), "zeroitGlassButton1"));
+            r = Ui.Open<Retail>();
+            Assert.Empty(Lines(r));
+            Assert.Equal("Τηλέφωνο", Text(r, "label22"));
+            Assert.Equal("0.00", Text(r, "txtTotal"));
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM tbl_TempPOS WHERE Τηλέφωνο = @p0", Phone)));
         }
 
         [Fact]
