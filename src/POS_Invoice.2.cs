@@ -625,10 +625,12 @@ namespace zallelio.UI
                 lblgemh.Text = search.GEMH;
                 lbltilefono.Text = search.TILEFWNO;
                 lblproigypol.Text = search.PROIGYPOL;
-                // The last-invoice labels become visible before the query runs. If the customer
-                // has no invoice, they keep the text they already had.
+                // The last-invoice labels become visible before the query runs, emptied, so a
+                // customer with no invoice shows none.
                 label62.Visible = true;
                 label63.Visible = true;
+                label62.Text = "";
+                label63.Text = "";
 
 
                 SqlConnection conn15 = new SqlConnection(myconnstrng);

@@ -63,12 +63,15 @@ namespace zallelio.UI
             }
             else if (lblmetasximatismos.Text == "1")
             {
+                // The name of the line moved from the earlier document, for the DELETE below.
+                string descr = txtProductName.Text;
 
                 if (txtPrice.Text == "0.00")
                 {
                     MessageBox.Show("To Πεδίο 'Τιμή' Είδους έχει ΜΗΔΕΝΙΚΗ {0.00} ΑΞΙΑ..", "Bάλτε Τιμή στο Είδος !!", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
-
+                    // A refused line stays in the earlier document.
+                    return;
                 }
 
 
@@ -106,7 +109,6 @@ namespace zallelio.UI
 
 
 
-                    string descr = txtProductName.Text;
                     decimal prc = decimal.Parse(txtPrice.Text);
                     decimal qty1 = decimal.Parse(txtQuantity.Text);
                     string tax = txtTaxRate.Text;
@@ -282,7 +284,7 @@ namespace zallelio.UI
                         }
                         dgv0.DataSource = datagridview0;
 
-
+                        AddLineVat(ekptp);
 
 
                         txtSubtotal.Text = subto.ToString();
@@ -292,6 +294,7 @@ namespace zallelio.UI
                         label12.Text = basikh1.ToString();
 
                         textBox16.Text = "";
+                        lblkwdikos.Text = "";
 
                         txtProductName.Text = "";
                         // After a line is added, the entry fields reset for the next item: price
@@ -322,13 +325,13 @@ namespace zallelio.UI
                 {
                     sql.Open();
 
-                    // The earlier stored row for this product name, customer, document number and
-                    // series is removed first. The reload below then shows the stored lines for
-                    // the active document.
+                    // The moved line's stored row (product name, customer, document number and
+                    // series) is removed from the earlier document. The reload below then shows
+                    // the lines it has left.
                     string query = "DELETE FROM tbl_ProdRepInvoice WHERE Περιγραφή = @perigrafi AND ΑΦΜ = @afm AND Αριθμός_Παραστατικού = @arithmos AND Σειρά = @seira";
 
                     SqlCommand cmd = new SqlCommand(query, sql);
-                    cmd.Parameters.AddWithValue("@perigrafi", txtProductName.Text.ToString());
+                    cmd.Parameters.AddWithValue("@perigrafi", descr);
                     cmd.Parameters.AddWithValue("@afm", lblafm.Text.ToString());
                     cmd.Parameters.AddWithValue("@arithmos", lblarithmos.Text.ToString());
                     cmd.Parameters.AddWithValue("@seira", lblSeira.Text.ToString());
@@ -582,147 +585,7 @@ namespace zallelio.UI
                     }
                     dgv0.DataSource = datagridview0;
 
-                    if (txtTaxRate.Text == "6.00" || txtTaxRate.Text == "6")
-                    {
-                        decimal num1 = Convert.ToDecimal(txtPrice.Text);
-                        decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
-
-                        decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
-
-
-
-
-                        // The VAT for the line is price × quantity × rate / 100, using the
-                        // unrounded product less the line's discount %. For example, 2 × 12.50 at
-                        // 24 gives 25.00 × 24 / 100 = 6.00, which is added to the running amount
-                        // in txt24 and shown with two decimals.
-                        decimal x31 = nk * num31 / 100;
-
-                        decimal num3 = Convert.ToDecimal(txt6.Text);
-
-                        // The per-rate VAT boxes build up across lines. Each one must hold a
-                        // number, such as 0.00, before the first line is added.
-                        decimal num4 = num3 + x31;
-                        txt6.Text = num4.ToString("0.00");
-
-
-
-                    }
-
-
-
-                    if (txtTaxRate.Text == "13.00" || txtTaxRate.Text == "13")
-                    {
-                        decimal num1 = Convert.ToDecimal(txtPrice.Text);
-                        decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
-
-                        decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
-
-
-
-
-                        decimal x31 = nk * num31 / 100;
-
-                        decimal num3 = Convert.ToDecimal(txt13.Text);
-
-                        decimal num4 = num3 + x31;
-                        txt13.Text = num4.ToString("0.00");
-
-
-
-                    }
-
-
-                    if (txtTaxRate.Text == "24.00" || txtTaxRate.Text == "24")
-                    {
-                        decimal num1 = Convert.ToDecimal(txtPrice.Text);
-                        decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
-
-                        decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
-
-
-
-
-                        decimal x31 = nk * num31 / 100;
-
-                        decimal num3 = Convert.ToDecimal(txt24.Text);
-
-                        decimal num4 = num3 + x31;
-                        txt24.Text = num4.ToString("0.00");
-
-
-
-
-                    }
-
-
-                    if (txtTaxRate.Text == "0.00" || txtTaxRate.Text == "0")
-                    {
-                        decimal num1 = Convert.ToDecimal(txtPrice.Text);
-                        decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
-
-                        decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
-
-
-
-
-                        decimal x31 = nk * num31 / 100;
-
-                        decimal num3 = Convert.ToDecimal(txt0.Text);
-
-                        decimal num4 = num3 + x31;
-                        txt0.Text = num4.ToString("0.00");
-
-                    }
-
-                    if (txtTaxRate.Text == "9.00" || txtTaxRate.Text == "9")
-                    {
-                        label58.Text = "9%";
-                        label60.Text = "17%";
-                        decimal num1 = Convert.ToDecimal(txtPrice.Text);
-                        decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
-
-                        decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
-
-
-
-
-                        decimal x31 = nk * num31 / 100;
-
-                        decimal num3 = Convert.ToDecimal(txt13.Text);
-
-                        decimal num4 = num3 + x31;
-
-                        txt13.Text = num4.ToString("0.00");
-
-                    }
-                    if (txtTaxRate.Text == "17.00" || txtTaxRate.Text == "17")
-                    {
-                        label60.Text = "17%";
-                        label58.Text = "9%";
-                        decimal num1 = Convert.ToDecimal(txtPrice.Text);
-                        decimal num2 = Convert.ToDecimal(txtQuantity.Text);
-                        decimal nk = num1 * num2 * (100 - ekptp) / 100;
-
-                        decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
-
-
-
-
-                        decimal x31 = nk * num31 / 100;
-
-                        decimal num3 = Convert.ToDecimal(txt24.Text);
-
-                        decimal num4 = num3 + x31;
-
-                        txt24.Text = num4.ToString("0.00");
-
-                    }
+                    AddLineVat(ekptp);
 
                     dgv13.DataSource = datagridview13;
 
@@ -738,6 +601,7 @@ namespace zallelio.UI
                     label12.Text = basikh1.ToString();
 
                     textBox16.Text = "";
+                    lblkwdikos.Text = "";
 
                     txtProductName.Text = "";
                     txtPrice.Text = "0.00";
@@ -817,6 +681,155 @@ namespace zallelio.UI
 
             }
 
+        }
+
+        /// <summary>
+        /// Adds the VAT of the line in the entry boxes, less the line's discount %, to the box of
+        /// its rate. The normal and the conversion part of Button1_Click both run it.
+        /// </summary>
+        private void AddLineVat(decimal ekptp)
+        {
+            if (txtTaxRate.Text == "6.00" || txtTaxRate.Text == "6")
+            {
+                decimal num1 = Convert.ToDecimal(txtPrice.Text);
+                decimal num2 = Convert.ToDecimal(txtQuantity.Text);
+                decimal nk = num1 * num2 * (100 - ekptp) / 100;
+
+                decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
+
+
+
+
+                // The VAT for the line is price × quantity × rate / 100, using the
+                // unrounded product less the line's discount %. For example, 2 × 12.50 at
+                // 24 gives 25.00 × 24 / 100 = 6.00, which is added to the running amount
+                // in txt24 and shown with two decimals.
+                decimal x31 = nk * num31 / 100;
+
+                decimal num3 = Convert.ToDecimal(txt6.Text);
+
+                // The per-rate VAT boxes build up across lines. Each one must hold a
+                // number, such as 0.00, before the first line is added.
+                decimal num4 = num3 + x31;
+                txt6.Text = num4.ToString("0.00");
+
+
+
+            }
+
+
+
+            if (txtTaxRate.Text == "13.00" || txtTaxRate.Text == "13")
+            {
+                decimal num1 = Convert.ToDecimal(txtPrice.Text);
+                decimal num2 = Convert.ToDecimal(txtQuantity.Text);
+                decimal nk = num1 * num2 * (100 - ekptp) / 100;
+
+                decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
+
+
+
+
+                decimal x31 = nk * num31 / 100;
+
+                decimal num3 = Convert.ToDecimal(txt13.Text);
+
+                decimal num4 = num3 + x31;
+                txt13.Text = num4.ToString("0.00");
+
+
+
+            }
+
+
+            if (txtTaxRate.Text == "24.00" || txtTaxRate.Text == "24")
+            {
+                decimal num1 = Convert.ToDecimal(txtPrice.Text);
+                decimal num2 = Convert.ToDecimal(txtQuantity.Text);
+                decimal nk = num1 * num2 * (100 - ekptp) / 100;
+
+                decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
+
+
+
+
+                decimal x31 = nk * num31 / 100;
+
+                decimal num3 = Convert.ToDecimal(txt24.Text);
+
+                decimal num4 = num3 + x31;
+                txt24.Text = num4.ToString("0.00");
+
+
+
+
+            }
+
+
+            if (txtTaxRate.Text == "0.00" || txtTaxRate.Text == "0")
+            {
+                decimal num1 = Convert.ToDecimal(txtPrice.Text);
+                decimal num2 = Convert.ToDecimal(txtQuantity.Text);
+                decimal nk = num1 * num2 * (100 - ekptp) / 100;
+
+                decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
+
+
+
+
+                decimal x31 = nk * num31 / 100;
+
+                decimal num3 = Convert.ToDecimal(txt0.Text);
+
+                decimal num4 = num3 + x31;
+                txt0.Text = num4.ToString("0.00");
+
+            }
+
+            if (txtTaxRate.Text == "9.00" || txtTaxRate.Text == "9")
+            {
+                label58.Text = "9%";
+                label60.Text = "17%";
+                decimal num1 = Convert.ToDecimal(txtPrice.Text);
+                decimal num2 = Convert.ToDecimal(txtQuantity.Text);
+                decimal nk = num1 * num2 * (100 - ekptp) / 100;
+
+                decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
+
+
+
+
+                decimal x31 = nk * num31 / 100;
+
+                decimal num3 = Convert.ToDecimal(txt13.Text);
+
+                decimal num4 = num3 + x31;
+
+                txt13.Text = num4.ToString("0.00");
+
+            }
+            if (txtTaxRate.Text == "17.00" || txtTaxRate.Text == "17")
+            {
+                label60.Text = "17%";
+                label58.Text = "9%";
+                decimal num1 = Convert.ToDecimal(txtPrice.Text);
+                decimal num2 = Convert.ToDecimal(txtQuantity.Text);
+                decimal nk = num1 * num2 * (100 - ekptp) / 100;
+
+                decimal num31 = Convert.ToDecimal(txtTaxRate.Text);
+
+
+
+
+                decimal x31 = nk * num31 / 100;
+
+                decimal num3 = Convert.ToDecimal(txt24.Text);
+
+                decimal num4 = num3 + x31;
+
+                txt24.Text = num4.ToString("0.00");
+
+            }
         }
 
         private void BtnSearch_Click(object sender, EventArgs e)

@@ -294,8 +294,10 @@ namespace zallelio.UI
 
             // Subtotal and item count are worked out once, before the loop, and then written back
             // for every selected row. This means only the single line loaded in the text boxes is
-            // taken out of the totals.
-            Decimal linetotal = Price * quantity;
+            // taken out of the totals. An A4+ line added its value after its discount % (columns
+            // 7 and 5), and its VAT on that value, so those are what is taken out.
+            decimal ekptp = txtPrinter.Text == "A4+" ? Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[5].Value) : 0;
+            Decimal linetotal = txtPrinter.Text == "A4+" ? Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[7].Value) : Price * quantity;
             Decimal SubTotal = decimal.Parse(txtSubtotal.Text);
             SubTotal = SubTotal - linetotal;
 
@@ -308,10 +310,10 @@ namespace zallelio.UI
             {
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
-                var GINOMENO = PROTOS * DIPLOS;
+                var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
                 var ff1 = Convert.ToDecimal(txtTaxRate.Text);
-                // Line VAT is net times rate over 100. For example, price 10.00, quantity 2 and
-                // rate 24 give 20.00 * 24 / 100 = 4.80, which is taken from txt24.
+                // Line VAT is net (less the line's discount %) times rate over 100. For example,
+                // price 10.00, quantity 2 and rate 24 give 20.00 * 24 / 100 = 4.80.
                 var ff = (GINOMENO * ff1) / 100;
                 var ddf = Convert.ToDecimal(txt6.Text);
                 var dfd = ddf - ff;
@@ -322,7 +324,7 @@ namespace zallelio.UI
             {
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
-                var GINOMENO = PROTOS * DIPLOS;
+                var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
                 var ff1 = Convert.ToDecimal(txtTaxRate.Text);
                 var ff = (GINOMENO * ff1) / 100;
                 var ddf = Convert.ToDecimal(txt13.Text);
@@ -333,7 +335,7 @@ namespace zallelio.UI
             {
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
-                var GINOMENO = PROTOS * DIPLOS;
+                var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
                 var ff1 = Convert.ToDecimal(txtTaxRate.Text);
                 var ff = (GINOMENO * ff1) / 100;
                 var ddf = Convert.ToDecimal(txt24.Text);
@@ -344,7 +346,7 @@ namespace zallelio.UI
             {
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
-                var GINOMENO = PROTOS * DIPLOS;
+                var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
                 var ff1 = Convert.ToDecimal(txtTaxRate.Text);
                 var ff = (GINOMENO * ff1) / 100;
                 var ddf = Convert.ToDecimal(txt0.Text);
@@ -357,7 +359,7 @@ namespace zallelio.UI
             {
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
-                var GINOMENO = PROTOS * DIPLOS;
+                var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
                 var ff1 = Convert.ToDecimal(txtTaxRate.Text);
                 var ff = (GINOMENO * ff1) / 100;
                 var ddf = Convert.ToDecimal(txt13.Text);
@@ -368,7 +370,7 @@ namespace zallelio.UI
             {
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
-                var GINOMENO = PROTOS * DIPLOS;
+                var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
                 var ff1 = Convert.ToDecimal(txtTaxRate.Text);
                 var ff = (GINOMENO * ff1) / 100;
                 var ddf = Convert.ToDecimal(txt24.Text);

@@ -200,6 +200,20 @@ namespace zallelio.Tests
         }
 
         [Fact]
+        public void ACustomerWithNoDocumentShowsNoneOfTheLastCustomers()
+        {
+            Customers();
+            Db.Exec("INSERT INTO tbl_invoiceRep (Αριθμός_Παραστατικού, Σειρά, ΑΦΜ, Σύνολο, Ημερομηνία_Συναλλαγής) VALUES (@p0, @p1, @p2, @p3, @p4)",
+                "5", "ΤΠΔ", "222222222", 133.88m, "2024-03-11 09:00:00");
+            var inv = OpenFromMenu();
+            ChooseCustomer(inv, "Γεωργίου");
+            Assert.Equal("Τελευταίο Παραστατικό : 11/03/2024", Text(inv, "label62"));
+            ChooseCustomer(inv, "Παπαδόπουλος");
+            Assert.Equal("", Text(inv, "label62") + Text(inv, "label63"));
+            Done();
+        }
+
+        [Fact]
         public void LinesAddedByCodeBarcodeAndSearchGiveSubtotalVatPerRateAndTotal()
         {
             Customers();
@@ -431,6 +445,73 @@ namespace zallelio.Tests
             }
         }
 
+        /// <summary>
+        /// Opens from the menu's "Μετασχηματισμός Παραστατικού" the delivery note ΤΠΔ 5 of Γεωργίου, with
+        /// lines of 85.00 at 24 %, 25.20 at 13 % and one without a price.
+        /// </summary>
+        static POS_Invoice OpenConversion()
+        {
+            Customers();
+            Db.Exec("INSERT INTO tbl_invoiceRep (Αριθμός_Παραστατικού, Σειρά, Επωνυμία_Πελάτη, ΑΦΜ, Τύπος_Παραστατικού, Σύνολο, Ημερομηνία_Συναλλαγής) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                "5", "ΤΠΔ", "Γεωργίου", "222222222", "Δέλτιο Αποστολής", 133.88m, "2024-03-11 09:00:00");
+            Db.Exec("DELETE FROM tbl_ProdRepInvoice");
+            string line = "INSERT INTO tbl_ProdRepInvoice (Αριθμός_Παραστατικού, Σειρά, ΑΦΜ, Περιγραφή, Τιμή, ΦΠΑ, ΜΜ, Ποσ, Σύνολο) VALUES ('5', 'ΤΠΔ', '222222222', @p0, @p1, @p2, 'ΤΕΜ', 1, @p1)";
+            Db.Exec(line, "Βίδες", 85m, 24m);
+            Db.Exec(line, "Αλεύρι", 25.2m, 13m);
+            Db.Exec(line, "Δείγμα", 0m, 24m);
+            Properties.Settings.Default["Timologisi"] = "";
+            var menu = new Leitourgies();
+            menu.Show();
+            Ui.Click(menu, "zeroitGlassButton7");
+            Pick(Ui.Open<EnergaParastatika>(), "Αριθμός_Παραστατικού", "5");
+            return Ui.Open<POS_Invoice>();
+        }
+
+        static void ConvertLine(POS_Invoice inv, string name, List<string> seen = null)
+        {
+            var grid = Ui.Find<DataGridView>(inv, "dataGridView2");
+            ClickLine(inv, grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Περιγραφή"].Value.ToString() == name).Index, "dataGridView2");
+            var shown = Ui.Answering(DialogResult.OK, () => Ui.Click(inv, "button1"));
+            seen?.AddRange(shown);
+        }
+
+        static void EndConversion()
+        {
+            Properties.Settings.Default.metasximatismos = "";
+            Properties.Settings.Default.Save();
+            Done();
+        }
+
+        [Fact]
+        public void ConversionTakesAMovedLineOffTheEarlierDocumentAndKeepsARefusedOne()
+        {
+            try
+            {
+                var inv = OpenConversion();
+                ConvertLine(inv, "Βίδες");
+                Assert.Equal(new[] { "Αλεύρι", "Δείγμα" }, Lines(inv, "dataGridView2").Select(l => l.Split(';')[1]));
+                var seen = new List<string>();
+                ConvertLine(inv, "Δείγμα", seen);
+                Assert.Equal("Bάλτε Τιμή στο Είδος !!", seen.Single().Split('|')[0]);
+                Assert.Equal(new object[] { "Αλεύρι", "Δείγμα" }, Db.Query("SELECT Περιγραφή FROM tbl_ProdRepInvoice ORDER BY id").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+            }
+            finally { EndConversion(); }
+        }
+
+        [Fact]
+        public void ConvertedLinesCarryTheirVat()
+        {
+            try
+            {
+                var inv = OpenConversion();
+                ConvertLine(inv, "Βίδες");
+                ConvertLine(inv, "Αλεύρι");
+                // As the delivery note: 110.20 net, 20.40 at 24 %, 3.28 at 13 %, 133.88.
+                Assert.Equal("110.20 20.40 3.28 23.68 133.88", Totals(inv));
+            }
+            finally { EndConversion(); }
+        }
+
         // ---- the VAT and discount rules the jobs rest on ----
 
         [Fact]
@@ -452,6 +533,35 @@ namespace zallelio.Tests
             }, Lines(inv));
             // By hand: 18 + 27 + 45 = 90.00; 24% of 45 = 10.80; 13% of 45 = 5.85; 106.65.
             Assert.Equal("90.00 10.80 5.85 16.65 106.65", Totals(inv));
+            Done();
+        }
+
+        [Fact]
+        public void RemovingADiscountedLineTakesOffWhatItAdded()
+        {
+            Customers();
+            Products();
+            var inv = OpenFromMenu("A4+");
+            ChooseCustomer(inv, "Παπαδόπουλος");
+            AddByCode(inv, "P1", "10");
+            AddByCode(inv, "Q3");
+            ClickLine(inv, 0);
+            Ui.Answering(DialogResult.OK, () => Ui.Click(inv, "button5"));
+            Assert.Equal("50.00 0.00 6.50 6.50 56.50", Totals(inv));
+            Done();
+        }
+
+        [Fact]
+        public void APickedProductsCodeStaysOnItsOwnLine()
+        {
+            Customers();
+            Products();
+            var inv = OpenFromMenu("A4+");
+            ChooseCustomer(inv, "Παπαδόπουλος");
+            Ui.Answering(f => Pick(f, "Περιγραφή", "Αλεύρι"), () => Ui.Click(inv, "btnSearch"));
+            Ui.Answering(DialogResult.OK, () => Ui.Click(inv, "button1"));
+            AddByCode(inv, "P1");
+            Assert.Equal(new[] { "Q3", "" }, Lines(inv).Select(l => l.Split(';')[0]));
             Done();
         }
 
