@@ -566,7 +566,7 @@ namespace zallelio.UI
                 writer.WriteElementString("vatCategory", vatCategory);
 
                 //vatAmount
-                decimal vatAmount = Convert.ToDecimal(row["Σύνολο"]) * Convert.ToDecimal(row["ΦΠΑ"]) / 100;
+                decimal vatAmount = Convert.ToDecimal(netValue) * Convert.ToDecimal(row["ΦΠΑ"]) / 100;
                 writer.WriteElementString("vatAmount", vatAmount.ToString("0.00"));
 
                 // Only category "7" (a 0 rate) gets an exemption category. The other categories
@@ -582,9 +582,8 @@ namespace zallelio.UI
                 // the document is only half written.
                 writer.WriteElementString("icls:classificationType", prms["classificationType"]);
                 writer.WriteElementString("icls:classificationCategory", prms["classificationCategory"]);
-                // The line amount is the row's "Σύνολο" cell written as stored, so its number
-                // format follows the data source, not "0.00".
-                writer.WriteElementString("icls:amount", Convert.ToString(row["Σύνολο"]));
+                // The line amount is the line's net value, as the VAT above.
+                writer.WriteElementString("icls:amount", netValue);
                 writer.WriteEndElement();
 
                 writer.WriteEndElement();

@@ -116,8 +116,8 @@ namespace zallelio.UI
                 }
 
                 // The grid always keeps its last row out of the sale, as the Count - 1 loops below
-                // show, so this check only catches a grid with no rows at all.
-                if (dataGridView1.Rows.Count == 0)
+                // show, so a grid of no rows or only that one holds no line.
+                if (dataGridView1.Rows.Count - 1 <= 0)
                 {
                     MessageBox.Show("Παρακαλώ Εισάγετε ένα Προιόν/Υπηρεσία..!!", "Κενή Τιμολόγηση", MessageBoxButtons.OK,
                       MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1);
@@ -295,9 +295,8 @@ namespace zallelio.UI
                             // The quantity comes from label12, the sale's total quantity, not from
                             // any single row.
                             ak.Ποσότητα = decimal.Parse(label12.Text);
-                            // Date and time are joined with ';' here. The other record inserts
-                            // join them with a space.
-                            ak.Ημερομηνία_Συναλλαγής = string.Format("{0};{1}", dateTimePicker1.Text, label7.Text);
+                            // Date and time are joined with a space, as in the other record inserts.
+                            ak.Ημερομηνία_Συναλλαγής = string.Format("{0} {1}", dateTimePicker1.Text, label7.Text);
                             ak.ΧΕΙΡΙΣΤΗΣ = lblClerk.Text;
 
                         }

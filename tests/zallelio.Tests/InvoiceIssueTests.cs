@@ -308,6 +308,36 @@ namespace zallelio.Tests
                 Assert.Equal(new[] { "18.00", "16.00", "15.00", "20.00" },
                     Db.Query("SELECT Stock FROM tbl_products ORDER BY Κωδικός_Προιόντος").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
                 Assert.Equal(157.30m, Balance());
+
+                // Choosing the customer again reads the date that document stored.
+                var seen2 = Ui.Answering(f => { if (f is SearchCustPOSInv c) Ui.Click(c, "button1"); else f.DialogResult = DialogResult.OK; }, () => Ui.Click(inv, "button2"));
+                Assert.Single(seen2);
+                Assert.Equal("Τελευταίο Παραστατικό : " + DateTime.Today.ToString("dd/MM/yyyy"), Ui.Find<Label>(inv, "label62").Text);
+            }
+            finally { Reset(); }
+        }
+
+        [Fact]
+        public void AnEmptyDocumentIsRefusedAfterAnIssuedOne()
+        {
+            Seed();
+            try
+            {
+                var inv = Open("A4+");
+                Fill(inv, "Τιμολόγιο Πώλησης", ThreeLines);
+                Issue(inv);
+                Fill(inv, "Τιμολόγιο Πώλησης");
+                // Waits for the refusal, or for a document issued after all (the screen resets).
+                bool refused = false;
+                var seen = Ui.Answering(f => { refused |= f.Text == "Κενή Τιμολόγηση"; f.DialogResult = DialogResult.OK; }, () =>
+                {
+                    Ui.Click(inv, "button4");
+                    var until = DateTime.Now.AddSeconds(30);
+                    while (!refused && Ui.Find<Button>(inv, "button2").Text != "Eπιλογή Πελάτη" && DateTime.Now < until)
+                        Application.DoEvents();
+                });
+                Assert.Equal(new[] { "Κενή Τιμολόγηση|Παρακαλώ Εισάγετε ένα Προιόν/Υπηρεσία..!!" }, seen);
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM tbl_invoiceRep")));
             }
             finally { Reset(); }
         }
@@ -394,6 +424,28 @@ namespace zallelio.Tests
                 Assert.Equal("7.30", (string)summary.Element(Inv + "totalVatAmount"));
                 Assert.Equal("60.30", (string)summary.Element(Inv + "totalGrossValue"));
                 Assert.Equal("60.30", (string)body.Descendants(Inv + "paymentMethodDetails").Single().Element(Inv + "amount"));
+            }
+            finally { Reset(); }
+        }
+
+        [Fact]
+        public void MyDataXmlOfADiscountedLineCarriesTheVatOfItsNetValue()
+        {
+            Seed();
+            try
+            {
+                var inv = Open("A4+");
+                Fill(inv, "Τιμολόγιο Πώλησης");
+                Ui.Find<TextBox>(inv, "textBox16").Text = "ΤΠ-001";
+                Ui.Find<TextBox>(inv, "txtQuantity").Text = "2";
+                Ui.Find<TextBox>(inv, "txtEkptPerCent").Text = "10";
+                Ui.Click(inv, "button1");
+                Issue(inv);
+
+                XElement line = Body().Descendants(Inv + "invoiceDetails").Single();
+                Assert.Equal("18.00|4.32|18.00", (string)line.Element(Inv + "netValue") + "|" + (string)line.Element(Inv + "vatAmount") + "|" +
+                    (string)line.Descendants().Single(e => e.Name.LocalName == "amount"));
+                Assert.Equal("4.32", (string)Body().Descendants(Inv + "totalVatAmount").Single());
             }
             finally { Reset(); }
         }
