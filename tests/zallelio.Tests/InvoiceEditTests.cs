@@ -200,7 +200,7 @@ namespace zallelio.Tests
         }
 
         [Fact]
-        public void ACustomerWithNoDocumentShowsNoneOfTheLastCustomers()
+        public void ACustomerWithNoDocumentShowsNoneOfThePreviousCustomers()
         {
             Customers();
             Db.Exec("INSERT INTO tbl_invoiceRep (Αριθμός_Παραστατικού, Σειρά, ΑΦΜ, Σύνολο, Ημερομηνία_Συναλλαγής) VALUES (@p0, @p1, @p2, @p3, @p4)",
@@ -437,12 +437,7 @@ namespace zallelio.Tests
                 Assert.Equal(new[] { "Αλεύρι;50.00;13.00;ΚΙΛ;1.00;50.00", "Βίδες;10.00;24.00;ΤΕΜ;2.00;20.00" }, Lines(inv));
                 Assert.Equal("70.00", Text(inv, "txtSubtotal"));
             }
-            finally
-            {
-                Properties.Settings.Default.metasximatismos = "";
-                Properties.Settings.Default.Save();
-                Done();
-            }
+            finally { EndConversion(); }
         }
 
         /// <summary>
@@ -467,12 +462,12 @@ namespace zallelio.Tests
             return Ui.Open<POS_Invoice>();
         }
 
-        static void ConvertLine(POS_Invoice inv, string name, List<string> seen = null)
+        /// <summary>Clicks the earlier document's line and presses "add"; returns the messages shown.</summary>
+        static List<string> ConvertLine(POS_Invoice inv, string name)
         {
             var grid = Ui.Find<DataGridView>(inv, "dataGridView2");
             ClickLine(inv, grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Περιγραφή"].Value.ToString() == name).Index, "dataGridView2");
-            var shown = Ui.Answering(DialogResult.OK, () => Ui.Click(inv, "button1"));
-            seen?.AddRange(shown);
+            return Ui.Answering(DialogResult.OK, () => Ui.Click(inv, "button1"));
         }
 
         static void EndConversion()
@@ -490,8 +485,7 @@ namespace zallelio.Tests
                 var inv = OpenConversion();
                 ConvertLine(inv, "Βίδες");
                 Assert.Equal(new[] { "Αλεύρι", "Δείγμα" }, Lines(inv, "dataGridView2").Select(l => l.Split(';')[1]));
-                var seen = new List<string>();
-                ConvertLine(inv, "Δείγμα", seen);
+                var seen = ConvertLine(inv, "Δείγμα");
                 Assert.Equal("Bάλτε Τιμή στο Είδος !!", seen.Single().Split('|')[0]);
                 Assert.Equal(new object[] { "Αλεύρι", "Δείγμα" }, Db.Query("SELECT Περιγραφή FROM tbl_ProdRepInvoice ORDER BY id").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
             }
