@@ -111,6 +111,10 @@ namespace zallelio.UI
                 // Εξαγωγή σε αρχείο απευθείας από τον πίνακα.
                 ExportToFile(dataGridView1, sfd.FileName);
             }
+            else
+            {
+                return;
+            }
 
             // Export Excel με επικεφαλίδες στηλών.
             // Header
@@ -133,6 +137,8 @@ namespace zallelio.UI
                     }
                 }
                 xcelApp.Columns.AutoFit();
+                // Excel is handed to the user, who closes it.
+                xcelApp.Visible = true;
             }
         }
 

@@ -103,6 +103,8 @@ namespace zallelio.UI
             }
             else
             {
+                // As with "Λιανική", the open orders are not a delivery sale.
+                Leitourgies.Delivery = "";
                 Retail y = new Retail();
                 y.Show();
             }

@@ -26,7 +26,7 @@ CREATE TABLE [dbo].[tbl_Categories] (
 );
 GO
 
--- products of the product buttons (subCategoriesDAL; Retail's product buttons); Όνομα_Πελάτη is named only by subCategoriesDAL.GetProductIDFromName
+-- products of the product buttons (subCategoriesDAL; Retail's product buttons)
 CREATE TABLE [dbo].[tbl_subCategories] (
     [Αριθμός]              INT             IDENTITY (1, 1) NOT NULL,
     [Barcode]              NVARCHAR (50)   NULL,
@@ -45,8 +45,7 @@ CREATE TABLE [dbo].[tbl_subCategories] (
     [Stock]                DECIMAL (18, 2) NULL,
     [Ποσότητα]             DECIMAL (18, 2) NULL,
     [Ημερομηνία_Πρόσθεσης] DATETIME        NULL,
-    [Προστέθηκε_Από]       NVARCHAR (MAX)  NULL,
-    [Όνομα_Πελάτη]         NVARCHAR (MAX)  NULL
+    [Προστέθηκε_Από]       NVARCHAR (MAX)  NULL
 );
 GO
 

@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Office.Interop.Excel: Excel is a host program that cannot be had here, so this
 // is a plain in-process stand-in with only the members the program calls (Anoiktaypoloipa's export:
-// Application.Application, Workbooks.Add, Cells[row, column] = value, Columns.AutoFit()). It keeps what it
+// Application.Application, Workbooks.Add, Cells[row, column] = value, Columns.AutoFit(), Visible). It keeps what it
 // is given: a workbook per Add, the cell values of its sheet by (row, column), and the column widths
 // that AutoFit works out from the longest text in each column.
 using System;
@@ -27,6 +27,9 @@ namespace Microsoft.Office.Interop.Excel
         {
             get { return workbooks; }
         }
+
+        // Whether Excel shows its window; a new Excel starts hidden.
+        public bool Visible { get; set; }
 
         // The cells and columns of the active sheet, that of the workbook added last.
         public Range Cells

@@ -44,6 +44,26 @@ namespace zallelio.Tests
         }
 
         [Fact]
+        public void StockAndProductIdAreReadFromTheRowsTheyBelongTo()
+        {
+            Db.Exec("DELETE FROM tbl_products");
+            Db.Exec("DELETE FROM tbl_subCategories");
+            Db.Exec("INSERT INTO tbl_products (Περιγραφή, Ποσότητα) VALUES (@p0, 10)", "Καφές φίλτρου");
+            int product = Convert.ToInt32(Db.Scalar("SELECT Αριθμός FROM tbl_products"));
+            Db.Exec("INSERT INTO tbl_subCategories (Περιγραφή) VALUES (@p0)", "Τσάι");
+            Db.Exec("INSERT INTO tbl_subCategories (Περιγραφή) VALUES (@p0)", "Καφές φίλτρου");
+            var dal = new subCategoriesDAL();
+            var seen = Ui.Answering(DialogResult.OK, () =>
+            {
+                Assert.True(dal.IncreaseProduct(product, 2.5m));
+                Assert.True(dal.DecreaseProduct(product, 3m));
+                Assert.Equal(Convert.ToInt32(Db.Scalar("SELECT MAX(Αριθμός) FROM tbl_subCategories")), dal.GetProductIDFromName("Καφές φίλτρου").Αριθμός);
+            });
+            Assert.Empty(seen);
+            Assert.Equal(9.5m, Convert.ToDecimal(Db.Scalar("SELECT Ποσότητα FROM tbl_products")));
+        }
+
+        [Fact]
         public void ReceiptProductIsFoundByPartOfItsBarcode()
         {
             Db.Exec("DELETE FROM tbl_products");

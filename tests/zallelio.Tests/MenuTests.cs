@@ -18,6 +18,18 @@ namespace zallelio.Tests
         }
 
         [Fact]
+        public void OpenOrdersOpenTheRetailScreenAfterADeliverySale()
+        {
+            Properties.Settings.Default["Timologisi"] = "";
+            Leitourgies.Delivery = "         Delivery";
+            var menu = new Leitourgies();
+            menu.Show();
+            Ui.Answering(DialogResult.OK, () => Ui.Click(menu, "zeroitGlassButton4"));
+            Assert.Equal("", Ui.Find<Label>(Ui.Open<Retail>(), "label45").Text);
+            Ui.CloseAll();
+        }
+
+        [Fact]
         public void ModuleGateRefusesTheRetailScreen()
         {
             Properties.Settings.Default["Timologisi"] = "1";

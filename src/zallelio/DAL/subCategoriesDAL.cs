@@ -502,7 +502,7 @@ namespace zallelio.DAL
             try
             {
 
-                string sql = "SELECT Αριθμός FROM tbl_subCategories WHERE Όνομα_Πελάτη=@Όνομα_Προιόντος";
+                string sql = "SELECT Αριθμός FROM tbl_subCategories WHERE Περιγραφή=@Όνομα_Προιόντος";
                 SqlDataAdapter sda = new SqlDataAdapter(sql, conn);
                 // A null name is sent as DBNull.Value, because a parameter whose Value is null
                 // counts as not supplied. Under the default ANSI_NULLS setting, "= NULL" matches
@@ -538,8 +538,8 @@ namespace zallelio.DAL
         public decimal GetProductQty(int ProductName)
         {
 
-            // Returns 0 both when no row matches and when the query fails, so a caller cannot tell
-            // a missing product from zero stock.
+            // Returns 0 when no row matches. A failed query is thrown to the caller, so that no
+            // stock is written from a quantity that was never read.
             SqlConnection conn = new SqlConnection(myconnstrng);
             decimal Qty;
             Qty = 0;
@@ -548,8 +548,9 @@ namespace zallelio.DAL
             try
             {
 
-                string sql = "SELECT Ποσότητα FROM tbl_subCategories WHERE Αριθμός = " + ProductName;
+                string sql = "SELECT Ποσότητα FROM tbl_products WHERE Αριθμός = @Αριθμός";
                 SqlCommand cmd = new SqlCommand(sql,conn);
+                cmd.Parameters.AddWithValue("@Αριθμός", ProductName);
                 SqlDataAdapter sda = new SqlDataAdapter(cmd);
 
                 conn.Open();
@@ -563,9 +564,9 @@ namespace zallelio.DAL
                 }
                
             }
-            catch(Exception ex)
+            catch(Exception)
             {
-                MessageBox.Show(ex.Message);
+                throw;
             }
             finally
             {
@@ -629,8 +630,7 @@ namespace zallelio.DAL
         public bool IncreaseProduct(int Κωδικός_Προιόντος, decimal Αυξημένη_Ποσότητα)
         {
             // The quantity is read and written as two separate round trips. Example: a stored 10
-            // plus 2.5 writes 12.5. If the read fails, GetProductQty returns 0, so only the
-            // increase itself is written.
+            // plus 2.5 writes 12.5. If the read fails, its message is shown and nothing is written.
             bool isSuccess = false;
 
             SqlConnection conn = new SqlConnection(myconnstrng);
