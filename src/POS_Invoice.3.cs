@@ -47,7 +47,8 @@ namespace zallelio.UI
             {
 
                 MessageBox.Show("Παρακαλώ επιλέξτε πρώτα ένα Πελάτη..!!", "Δεν έχετε επιλέξει Πελάτη Τιμολόγησης !!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-
+                // A refused line leaves the totals as they are.
+                return;
             }
             else if (txtProductName.Text == "")
             {
@@ -344,7 +345,7 @@ namespace zallelio.UI
                 }
                 catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
 
                 SqlConnection sql2 = new SqlConnection(myconnstrng);

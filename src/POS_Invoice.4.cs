@@ -286,6 +286,12 @@ namespace zallelio.UI
         /// </summary>
         private void Button5_Click(object sender, EventArgs e)
         {
+            // The line to take out is the one in the entry boxes; with them cleared there is none.
+            if (txtPrice.Text == "" | txtQuantity.Text == "")
+            {
+                MessageBox.Show("Δεν έχετε καταχωρήσει όλα τα Πεδία Είδους.... Παρακαλούμε συμπληρώστε όλα τα στοιχεία του Είδους και ξαναπροσπαθήστε !!", "* Ελλιπής Καταχώρηση Πεδίων !! *", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             string ProductName = txtProductName.Text;
             Decimal Price = decimal.Parse(txtPrice.Text);
             Decimal quantity = decimal.Parse(txtQuantity.Text);
@@ -392,13 +398,13 @@ namespace zallelio.UI
 
             var Tax = t + u + a + s;
 
-            var g = decimal.Parse(txtTotal.Text);
+            // The total is the subtotal shown with the VAT that is left.
+            var g = decimal.Parse(txtSubtotal.Text);
             var h = g + Tax;
-            h = h + Tax;
 
             // Writing txtTotal fires TxtTotal_TextChanged, which reformats the value to two
             // decimals before the loop reads it back.
-            txtTotal.Text = (h + t + u + a + s).ToString();
+            txtTotal.Text = h.ToString();
 
             foreach (DataGridViewRow row in dataGridView1.SelectedRows)
             {
@@ -506,10 +512,12 @@ namespace zallelio.UI
             else
             {
                 // The box is parsed as decimal here but as Int32 below. A value like "12.5" still
-                // updates the totals first, and only afterwards shows the error message.
+                // updates the totals first, and only afterwards shows the error message. Text that
+                // is no number, such as "-", counts as no discount until then.
                 var subtotals = decimal.Parse(txtSubtotal.Text) + decimal.Parse(textBox19.Text);
 
-                var discounteuro = decimal.Parse(txtDiscount.Text);
+                decimal discounteuro;
+                decimal.TryParse(txtDiscount.Text, out discounteuro);
                 var discount = (100 - discounteuro) / 100 * subtotals;
                 txtTotal.Text = discount.ToString();
 
@@ -562,7 +570,9 @@ namespace zallelio.UI
             {
                 var subtotals = decimal.Parse(txtSubtotal.Text) + decimal.Parse(textBox19.Text);
 
-                var discounteuro = decimal.Parse(txtDiscountEuro.Text);
+                // Text that is no number counts as no discount, and is shown as 0.00 below.
+                decimal discounteuro;
+                decimal.TryParse(txtDiscountEuro.Text, out discounteuro);
                 var discount = subtotals - discounteuro;
                 txtTotal.Text = discount.ToString();
 
@@ -852,12 +862,17 @@ namespace zallelio.UI
             catch (Exception e)
             {
                 // Any failure while sending, parsing or showing the reply is appended to
-                // Receipt.txt instead of being shown to the user.
+                // Receipt.txt and shown to the user.
                 using (StreamWriter SW1 = new StreamWriter(File.Open(@"C:\myDATA\Receipt.txt", FileMode.Append), Encoding.GetEncoding(1253)))
                 {
                     SW1.WriteLine(string.Format(e.ToString()));
                     SW1.Close();
                 }
+                MessageBox.Show(e.Message);
+            }
+            finally
+            {
+                client.Dispose();
             }
         }
     }

@@ -124,12 +124,11 @@ namespace zallelio.UI
                 string value = dataGridView1.Rows[i].Cells[1].Value.ToString();
                 string id1 = dataGridView1.Rows[i].Cells[0].Value.ToString();
                 string phpa = dataGridView1.Rows[i].Cells[2].Value.ToString();
-                // Rows whose text contains two spaces and a dash are printed as a single truncated
-                // line in Courier with no price line. Substring(0, 24) throws if such text is
-                // shorter than 24 characters.
+                // Rows whose text contains two spaces and a dash are printed as a single line in
+                // Courier, cut to at most 24 characters, with no price line.
                 if (id1.Contains("  -"))
                 {
-                    string id3 = id1.Substring(0, 24);
+                    string id3 = id1.Substring(0, Math.Min(24, id1.Length));
                     g.DrawString(id3, new Font("Courier New", 12, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + offsetY);
                     offsetY = offsetY + (int)fontHeight + 5;
                 }
@@ -234,6 +233,7 @@ namespace zallelio.UI
                 // the page bottom. With Height 150 and NoPadding, its top lands about 155 units
                 // above PageBounds.Bottom.
                 g.DrawImage(bmp, new Point(e.PageBounds.Left + 5, e.PageBounds.Bottom - (bmp.Height + 5)));
+                bmp.Dispose();
             }
         }
 
@@ -280,7 +280,7 @@ namespace zallelio.UI
             offsetY += 12;
 
             g.DrawString("- Α.Φ.Μ: " + lblafm.Text + "\r\n" +
-"\r\nΔΟΥ: " + lbldoy.Text + "- Τηλέφωνο: " + lbltilefono.Text + "- Τόπος Φόρτωσης:  " + comboBox2.Text + "\r\n" +
+"\r\nΔΟΥ: " + lbldoy.Text + "- Τηλέφωνο: " + lbltilefono.Text + "- Τόπος Φόρτωσης:  " + button16.Text + "\r\n" +
 "\r\n\r\n\r\n", new Font("Arial", 10, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + offsetY);
             offsetY += 12;
 

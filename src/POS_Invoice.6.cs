@@ -17,11 +17,15 @@ namespace zallelio.UI
 {
     public partial class POS_Invoice : Form
     {
+        // The grid row the invoice page handlers print first on the next page.
+        int invoiceRow;
+
         /// <summary>
         /// Print-page handler for the Greek layout. It draws one page from the current form state:
         /// fixed header, customer and transport block, item rows, VAT-rate markers, totals,
-        /// signature captions and, when qrUrl has text, a QR code. It never sets ev.HasMorePages,
-        /// so everything must fit on a single page.
+        /// signature captions and, when qrUrl has text, a QR code. Item rows that would run into the
+        /// totals block go on to the next page, which repeats the header; the totals, captions
+        /// and QR code come on the last page.
         /// </summary>
         public void pd_Invoice(object sender, PrintPageEventArgs ev)
         {
@@ -133,9 +137,15 @@ namespace zallelio.UI
             float fTotalSubTotal = 0;
             int desrows = dataGridView1.Rows.Count;
             // The last grid row is never printed (idx stops at Count - 2). With an empty or
-            // one-row grid, the loop body does not run.
-            for (int idx = 0; idx < desrows - 1; idx++)
+            // one-row grid, the loop body does not run. A page starts at invoiceRow.
+            for (int idx = invoiceRow; idx < desrows - 1; idx++)
             {
+                if (starty + offset + (int)fontheight + 5 > 780)
+                {
+                    invoiceRow = idx;
+                    ev.HasMorePages = true;
+                    return;
+                }
                 // Cell indexes follow a fixed column order: 0 id, 1 name, 2 price, 3 qty, 4
                 // discount, 5 discount value, 6 line total, 7 VAT value, 8 VAT. Calling ToString
                 // on a null cell Value throws NullReferenceException.
@@ -181,6 +191,7 @@ namespace zallelio.UI
                 }
             }
 
+            invoiceRow = 0;
             string sbl = "2";
             offset += 24;
 
@@ -188,8 +199,7 @@ namespace zallelio.UI
 
             RectangleF rect = new RectangleF(0, 100, 100, 50);
 
-            // The totals block is pinned at y 780 and below. It does not move with the item rows,
-            // so it only stays clear of them while the rows end above that height.
+            // The totals block is pinned at y 780 and below, where the item rows stop.
             g.DrawString("                                     " + lblproigypol.Text + "                                                                                          Συνολική Ποσότητα: " + label12.Text + "", new Font("Arial", 10, FontStyle.Bold), new SolidBrush(Color.Black), x = 25f, y2 = 780f);
             offset += 14;
             g.DrawString("                                     " + lblneoypol.Text + "", new Font("Arial", 10, FontStyle.Bold), new SolidBrush(Color.Black), x = 25f, y2 = 800f);
@@ -254,6 +264,7 @@ namespace zallelio.UI
                 // Places the image 50 units in from the right and bottom edges of PageBounds, so
                 // it follows the paper size rather than the printable margins.
                 g.DrawImage(qrImg, new Point(ev.PageBounds.Right - (qrImg.Width + 50), ev.PageBounds.Bottom - (qrImg.Height + 50)));
+                qrImg.Dispose();
             }
 
 
@@ -264,8 +275,8 @@ namespace zallelio.UI
 
 
         /// <summary>
-        /// Bilingual Greek/English version of the same page. It uses the same coordinates and grid
-        /// columns as pd_Invoice but prints no QR code and no per-rate VAT markers.
+        /// Bilingual Greek/English version of the same page. It uses the same coordinates, grid
+        /// columns and pages as pd_Invoice but prints no QR code and no per-rate VAT markers.
         /// </summary>
         public void pd_Invoice2(object sender, PrintPageEventArgs ev)
         {
@@ -338,9 +349,16 @@ namespace zallelio.UI
             float fTotalSubTotal = 0;
             int desrows = dataGridView1.Rows.Count;
 
-            // Same row rules as pd_Invoice: the last grid row is skipped, and a null cell throws.
-            for (int idx = 0; idx < desrows - 1; idx++)
+            // Same row rules as pd_Invoice: the last grid row is skipped, a null cell throws, and
+            // rows that would run into the totals go on to the next page.
+            for (int idx = invoiceRow; idx < desrows - 1; idx++)
             {
+                if (starty + offset + (int)fontheight + 5 > 780)
+                {
+                    invoiceRow = idx;
+                    ev.HasMorePages = true;
+                    return;
+                }
                 string Vat = dataGridView1.Rows[idx].Cells[8].Value.ToString();
                 string Price = dataGridView1.Rows[idx].Cells[2].Value.ToString();
                 string Vatvalue = dataGridView1.Rows[idx].Cells[7].Value.ToString();
@@ -374,6 +392,7 @@ namespace zallelio.UI
                 }
             }
 
+            invoiceRow = 0;
             string sbl = "2";
             offset += 24;
 

@@ -118,14 +118,14 @@ namespace zallelio.UI
             // The writer is closed only on this path. An exception above leaves BODY.xml partly
             // written and locked until the object is collected.
             writer.Close();
-            // The post-processing works on TEST.xml, not on BODY.xml written above. It drops that
-            // file's first line and rewrites the rest with "\n" endings. Any failure, including a
-            // missing file, is silently ignored.
+            // The post-processing drops the first line of BODY.xml written above, the XML
+            // declaration, and rewrites the rest with "\n" endings. Any failure is silently
+            // ignored.
             try
             {
-                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//TEST.xml");
+                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//BODY.xml");
                 reader.ReadLine();
-                // If TEST.xml has only one line, ordercontent stays null and WriteAllText writes
+                // If BODY.xml has only one line, ordercontent stays null and WriteAllText writes
                 // an empty file.
                 string ordercontent = null;
                 string line = reader.ReadLine();
@@ -135,7 +135,7 @@ namespace zallelio.UI
                     line = reader.ReadLine();
                 }
                 reader.Close();
-                System.IO.File.WriteAllText(@"C://myDATA//TEST.xml", ordercontent);
+                System.IO.File.WriteAllText(@"C://myDATA//BODY.xml", ordercontent);
             }
             catch (Exception)
             {
@@ -227,7 +227,7 @@ namespace zallelio.UI
             writer.Close();
             try
             {
-                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//TEST.xml");
+                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//BODY.xml");
                 reader.ReadLine();
                 string ordercontent = null;
                 string line = reader.ReadLine();
@@ -237,7 +237,7 @@ namespace zallelio.UI
                     line = reader.ReadLine();
                 }
                 reader.Close();
-                System.IO.File.WriteAllText(@"C://myDATA//TEST.xml", ordercontent);
+                System.IO.File.WriteAllText(@"C://myDATA//BODY.xml", ordercontent);
             }
             catch (Exception)
             {
@@ -328,7 +328,7 @@ namespace zallelio.UI
             writer.Close();
             try
             {
-                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//TEST.xml");
+                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//BODY.xml");
                 reader.ReadLine();
                 string ordercontent = null;
                 string line = reader.ReadLine();
@@ -338,7 +338,7 @@ namespace zallelio.UI
                     line = reader.ReadLine();
                 }
                 reader.Close();
-                System.IO.File.WriteAllText(@"C://myDATA//TEST.xml", ordercontent);
+                System.IO.File.WriteAllText(@"C://myDATA//BODY.xml", ordercontent);
             }
             catch (Exception)
             {
@@ -419,7 +419,7 @@ namespace zallelio.UI
             writer.Close();
             try
             {
-                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//TEST.xml");
+                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//BODY.xml");
                 reader.ReadLine();
                 string ordercontent = null;
                 string line = reader.ReadLine();
@@ -429,7 +429,7 @@ namespace zallelio.UI
                     line = reader.ReadLine();
                 }
                 reader.Close();
-                System.IO.File.WriteAllText(@"C://myDATA//TEST.xml", ordercontent);
+                System.IO.File.WriteAllText(@"C://myDATA//BODY.xml", ordercontent);
             }
             catch (Exception)
             {
@@ -438,8 +438,7 @@ namespace zallelio.UI
 
         /// <summary>
         /// Retail receipt, type "11.1". There is no counterpart, and the series is ".". The lines
-        /// get E3_561_001 / category1_3, while the summary classification is written with literals
-        /// E3_561_003 / category1_1, so the two differ.
+        /// and the summary are classified E3_561_003 / category1_1, retail sales of goods.
         /// </summary>
         public void XMLFILE_ALP()
         {
@@ -481,8 +480,8 @@ namespace zallelio.UI
             writer.WriteEndElement();
             writer.WriteEndElement();
 
-            string classificationType = "E3_561_001";
-            string classificationCategory = "category1_3";
+            string classificationType = "E3_561_003";
+            string classificationCategory = "category1_1";
             Dictionary<string, string> prms = new Dictionary<string, string>()
             {
                 {"classificationType", classificationType},
@@ -511,7 +510,7 @@ namespace zallelio.UI
             writer.Close();
             try
             {
-                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//TEST.xml");
+                System.IO.StreamReader reader = new System.IO.StreamReader(@"C://myDATA//BODY.xml");
                 reader.ReadLine();
                 string ordercontent = null;
                 string line = reader.ReadLine();
@@ -521,7 +520,7 @@ namespace zallelio.UI
                     line = reader.ReadLine();
                 }
                 reader.Close();
-                System.IO.File.WriteAllText(@"C://myDATA//TEST.xml", ordercontent);
+                System.IO.File.WriteAllText(@"C://myDATA//BODY.xml", ordercontent);
             }
             catch (Exception)
             {
@@ -666,7 +665,7 @@ namespace zallelio.UI
                 sqlCon.Open();
                 // The filter is a parameterised LIKE '%value%'. An empty textbox matches every
                 // product, and the last one read fills the fields.
-                string Query = "SELECT Barcode, Περιγραφή, Τιμή_Τιμολ, Μον_Μέτρησης, Ποσοστό_ΦΠΑ, Ποσότητα FROM tbl_products WHERE Κωδικός_Προιόντος LIKE '%' + @num + '%'";
+                string Query = "SELECT Barcode, Κωδικός_Προιόντος, Περιγραφή, Τιμή_Τιμολ, Μον_Μέτρησης, Ποσοστό_ΦΠΑ, Ποσότητα FROM tbl_products WHERE Κωδικός_Προιόντος LIKE '%' + @num + '%'";
                 SqlCommand cmd = new SqlCommand(Query, sqlCon);
                 cmd.Parameters.AddWithValue("@num", num);
                 SqlDataAdapter ad = new SqlDataAdapter(cmd);
@@ -677,10 +676,8 @@ namespace zallelio.UI
 
                 while (sqlReader.Read())
                 {
-                    // The "Α4+" compared here starts with a Greek capital alpha, unlike the Latin
-                    // "A4+" tested elsewhere. Also, the product code column is not in this SELECT,
-                    // so reading it would throw if the branch were taken.
-                    if (txtPrinter.Text == "Α4+")
+                    // In the A4+ layout the line carries the product code too.
+                    if (txtPrinter.Text == "A4+")
                     {
                         lblkwdikos.Text = sqlReader["Κωδικός_Προιόντος"].ToString();
                     }
@@ -741,7 +738,7 @@ namespace zallelio.UI
 
                         while (sqlReader.Read())
                         {
-                            if (txtPrinter.Text == "Α4+")
+                            if (txtPrinter.Text == "A4+")
                             {
                                 lblkwdikos.Text = sqlReader["Κωδικός_Προιόντος"].ToString();
                             }

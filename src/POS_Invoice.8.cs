@@ -61,16 +61,16 @@ namespace zallelio.UI
             }
             // Ελεγχος αν ειναι 0-9 αποκλειστικα!
             int r = 0;
-            // Walks the first 12 digits from right to left. Odd indices add the digit once and
-            // even indices add it times three. For example, "000000000001" gives r = 1 (index 11
-            // is odd), m = 1, so the result is 9.
+            // Walks the first 12 digits from right to left. Even indices add the digit once and
+            // odd indices add it times three, as EAN-13 weighs them. For example, "000000000001"
+            // gives r = 3 (index 11 is odd), m = 3, so the result is 7.
             for (int i = 11; i >= 0; i--)
             {
                 int n = data[i] - '0';
                 if ((i & 1) == 1)
-                    r += n;
-                else
                     r += n * 3;
+                else
+                    r += n;
             }
             // A sum that is already a multiple of 10 must give 0, not 10. That is why m == 0 is
             // handled separately and the result always stays in 0-9.
@@ -89,6 +89,7 @@ namespace zallelio.UI
             proc.EnableRaisingEvents = false;
             proc.StartInfo.FileName = "osk.exe";
             proc.Start();
+            proc.Dispose();
         }
 
         private void label13_Click(object sender, EventArgs e)

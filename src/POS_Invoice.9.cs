@@ -501,17 +501,27 @@ namespace zallelio.UI
                             SqlConnection sqlCon2 = new SqlConnection(myconnstrng);
                             sqlCon2.Open();
 
-                            // In this mode the total is always added to the balance first,
-                            // whatever the payment method. Some document types below change the
-                            // balance again.
+                            // In this mode a sale adds its total to the balance here, whatever the
+                            // payment method, and a credit or cancelling document takes it off.
+                            // Receipts take it off in their own branches below, and a lease service
+                            // invoice on credit adds it there; offers and delivery notes leave it.
                             double quantity1 = Convert.ToDouble(txtTotal.Text);
+                            if (comboBox4.Text.StartsWith("ΑΠΟΔΕΙΞΗ") || comboBox4.Text.StartsWith("Απόδειξη") || comboBox4.Text.StartsWith("ΠΡΟΤΙΜΟΛΟΓΙΟ") || comboBox4.Text == "Δέλτιο Αποστολής"
+                                || (comboBox4.Text == "Τιμολόγιο Παροχής Υπηρεσιών (Μίσθωση)" && comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ"))
+                            {
+                                quantity1 = 0;
+                            }
+                            else if (comboBox4.Text.StartsWith("Πιστ") || comboBox4.Text.StartsWith("Ακυρωτικό"))
+                            {
+                                quantity1 = -quantity1;
+                            }
                             string number1 = lblafm.Text;
                             string insQuery1 = "UPDATE tbl_Customers \r\n                          SET Υπόλοιπο = Υπόλοιπο + @qun1 \r\n                          WHERE ΑΦΜ=@num1";
                             SqlCommand command1 = new SqlCommand(insQuery1, sqlCon2);
                             command1.Parameters.Add("@qun1", SqlDbType.Decimal).Value = quantity1;
                             command1.Parameters.Add("@num1", SqlDbType.VarChar).Value = number1;
                             command1.ExecuteNonQuery();
-                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) + decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) + (decimal)quantity1).ToString("0.00");
 
                             // Each document type below has its own numbering routine and its own
                             // number table. The type string must match the combo text exactly,
@@ -524,7 +534,7 @@ namespace zallelio.UI
                                 SqlConnection sqlCon10 = new SqlConnection(myconnstrng);
                                 sqlCon10.Open();
                                 SqlCommand cmdsql = new SqlCommand("INSERT INTO tbl_InvoicePOSNo(InvPOSNo)VALUES(@InvNo)", sqlCon10);
-                                cmdsql.Parameters.AddWithValue("@InvNo", textBox17?.ToString() ?? "");
+                                cmdsql.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
                                 cmdsql.ExecuteNonQuery();
                                 sqlCon10.Close();
 
@@ -636,7 +646,7 @@ namespace zallelio.UI
                                 }
                                 catch (Exception ex)
                                 {
-                                    ex = ex;
+                                    MessageBox.Show(ex.Message);
                                 }
                                 finally
                                 {
@@ -663,7 +673,7 @@ namespace zallelio.UI
                                 sqlCon10.Open();
 
                                 SqlCommand cmdsql2 = new SqlCommand("INSERT INTO tbl_TimPolNo(InvNo)VALUES(@InvNo)", sqlCon10);
-                                cmdsql2.Parameters.AddWithValue("@InvNo", textBox17?.ToString() ?? "");
+                                cmdsql2.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
                                 cmdsql2.ExecuteNonQuery();
                                 sqlCon10.Close();
 
@@ -676,7 +686,7 @@ namespace zallelio.UI
                                 }
                                 catch (Exception ex)
                                 {
-                                    ex = ex;
+                                    MessageBox.Show(ex.Message);
                                 }
                                 finally
                                 {
@@ -712,7 +722,7 @@ namespace zallelio.UI
                             }
 
                             // Cancelling and credit document types in this mode only record their
-                            // number and move the counter on. The balance was already raised
+                            // number and move the counter on. The balance was already lowered
                             // above.
                             if (comboBox4.Text == "Ακυρωτικό Τιμολόγιο Πώλ.-Δελτ.Αποστ.")
                             {
@@ -820,7 +830,7 @@ namespace zallelio.UI
                                 sqlCon10.Open();
 
                                 SqlCommand cmdsql9 = new SqlCommand("INSERT INTO tbl_TimParPOSNo(InvNo)VALUES(@InvNo)", sqlCon10);
-                                cmdsql9.Parameters.AddWithValue("@InvNo", textBox17?.ToString() ?? "");
+                                cmdsql9.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
 
                                 // Here the submission runs before the number row is inserted. The
                                 // insert runs only after the await finishes.
@@ -831,7 +841,7 @@ namespace zallelio.UI
                                 }
                                 catch (Exception ex)
                                 {
-                                    ex = ex;
+                                    MessageBox.Show(ex.Message);
                                 }
                                 finally
                                 {
@@ -852,7 +862,7 @@ namespace zallelio.UI
                                 SqlConnection sqlCon19 = new SqlConnection(myconnstrng);
                                 sqlCon19.Open();
                                 SqlCommand cmdsql = new SqlCommand("INSERT INTO tbl_TimParPOSBNo(InvNo)VALUES(@InvNo)", sqlCon19);
-                                cmdsql.Parameters.AddWithValue("@InvNo", textBox17?.ToString() ?? "");
+                                cmdsql.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
                                 try
                                 {
                                     XMLFILE_TIM_PAR();
@@ -860,7 +870,7 @@ namespace zallelio.UI
                                 }
                                 catch (Exception ex)
                                 {
-                                    ex = ex;
+                                    MessageBox.Show(ex.Message);
                                 }
                                 finally
                                 {
@@ -874,11 +884,11 @@ namespace zallelio.UI
                                 cmdsql.ExecuteNonQuery();
                                 sqlCon19.Close();
                                 // For a lease service invoice on credit, the new-balance label is
-                                // worked out from txtEkptPerCent plus the total, and the total is
-                                // added to the stored balance once more.
+                                // the previous balance plus the total, and the total is added to
+                                // the stored balance here, the balance update above having left it.
                                 if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                                 {
-                                    decimal s1um = decimal.Parse(txtEkptPerCent.Text);
+                                    decimal s1um = decimal.Parse(lblproigypol.Text);
                                     decimal kv1 = decimal.Parse(txtTotal.Text);
                                     decimal n1eo = s1um + kv1;
                                     lblneoypol.Text = n1eo.ToString("0.00");
@@ -888,9 +898,6 @@ namespace zallelio.UI
 
                                     double quantity12 = Convert.ToDouble(txtTotal.Text);
                                     string number12 = lblafm.Text;
-                                    // Apart from the earlier UPDATE in this block, this adds the
-                                    // same total a second time. For example, 100.00 with a total
-                                    // of 20.00 becomes 140.00.
                                     string insQuery12 = "UPDATE tbl_Customers \r\n                          SET Υπόλοιπο =  @qun2 + Υπόλοιπο \r\n                          WHERE ΑΦΜ=@num2";
                                     SqlCommand command12 = new SqlCommand(insQuery12, sqlCon22);
                                     command12.Parameters.Add("@qun2", SqlDbType.Decimal).Value = quantity12;
@@ -946,7 +953,8 @@ namespace zallelio.UI
                                 command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                                 command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                                 command13.ExecuteNonQuery();
-                                lblneoypol.Text = decimal.Parse(lblproigypol.Text).ToString("0.00");
+                                lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                                sqlCon23.Close();
 
                                 if (!string.IsNullOrEmpty(textBox17.Text))
                                 {
@@ -964,7 +972,7 @@ namespace zallelio.UI
                                 SqlConnection sqlCon19 = new SqlConnection(myconnstrng);
                                 sqlCon19.Open();
                                 SqlCommand cmdsql = new SqlCommand("INSERT INTO tbl_ApodLianPolPOSNo(InvNo)VALUES(@InvNo)", sqlCon19);
-                                cmdsql.Parameters.AddWithValue("@InvNo", textBox17?.ToString() ?? "");
+                                cmdsql.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
 
                                 cmdsql.ExecuteNonQuery();
                                 sqlCon19.Close();
@@ -978,7 +986,8 @@ namespace zallelio.UI
                                 command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                                 command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                                 command13.ExecuteNonQuery();
-                                lblneoypol.Text = decimal.Parse(lblproigypol.Text).ToString("0.00");
+                                lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                                sqlCon23.Close();
                                 try
                                 {
                                     XMLFILE_ALP();
@@ -986,7 +995,7 @@ namespace zallelio.UI
                                 }
                                 catch (Exception ex)
                                 {
-                                    ex = ex;
+                                    MessageBox.Show(ex.Message);
                                 }
                                 finally
                                 {
@@ -1008,7 +1017,7 @@ namespace zallelio.UI
                                 SqlConnection sqlCon19 = new SqlConnection(myconnstrng);
                                 sqlCon19.Open();
                                 SqlCommand cmdsql = new SqlCommand("INSERT INTO tbl_ApodParPOSNo(InvNo)VALUES(@InvNo)", sqlCon19);
-                                cmdsql.Parameters.AddWithValue("@InvNo", textBox17?.ToString() ?? "");
+                                cmdsql.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
 
                                 cmdsql.ExecuteNonQuery();
                                 sqlCon19.Close();
@@ -1022,7 +1031,8 @@ namespace zallelio.UI
                                 command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                                 command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                                 command13.ExecuteNonQuery();
-                                lblneoypol.Text = decimal.Parse(lblproigypol.Text).ToString("0.00");
+                                lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                                sqlCon23.Close();
                                 try
                                 {
                                     XMLFILE_APY();
@@ -1030,7 +1040,7 @@ namespace zallelio.UI
                                 }
                                 catch (Exception ex)
                                 {
-                                    ex = ex;
+                                    MessageBox.Show(ex.Message);
                                 }
                                 finally
                                 {
@@ -1050,6 +1060,9 @@ namespace zallelio.UI
                             {
                                 if (comboBox4.Text == "ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ")
                                 {
+                                    // The receipt keeps its own number and series for its records below.
+                                    int arithmosApodeixis = _CurrentInvoiceNumber;
+                                    string seiraApodeixis = textBox18.Text;
                                     autonumber2();
                                     SqlConnection sqlCon10 = new SqlConnection(myconnstrng);
                                     sqlCon10.Open();
@@ -1058,6 +1071,8 @@ namespace zallelio.UI
                                     cmdsql10.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
                                     cmdsql10.ExecuteNonQuery();
                                     sqlCon10.Close();
+                                    _CurrentInvoiceNumber = arithmosApodeixis;
+                                    textBox18.Text = seiraApodeixis;
 
                                     if (!string.IsNullOrEmpty(textBox17.Text))
                                     {
@@ -1220,7 +1235,7 @@ namespace zallelio.UI
                             sqlCon10.Open();
 
                             SqlCommand cmdsql = new SqlCommand("INSERT INTO tbl_InvoicePOSNo(InvPOSNo)VALUES(@InvNo)", sqlCon10);
-                            cmdsql.Parameters.AddWithValue("@InvNo", textBox17?.ToString() ?? "");
+                            cmdsql.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
                             cmdsql.ExecuteNonQuery();
                             sqlCon10.Close();
 
@@ -1264,7 +1279,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -1314,7 +1329,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -1370,7 +1385,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -1493,7 +1508,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -1547,7 +1562,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -1629,7 +1644,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -1643,9 +1658,7 @@ namespace zallelio.UI
 
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                // Unlike the other credit branches, the label here is based on
-                                // txtEkptPerCent instead of the previous-balance label.
-                                decimal s1um = decimal.Parse(txtEkptPerCent.Text);
+                                decimal s1um = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
                                 decimal n1eo = s1um + kv1;
                                 lblneoypol.Text = n1eo.ToString("0.00");
@@ -1680,7 +1693,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -1695,7 +1708,7 @@ namespace zallelio.UI
                             sqlCon19.Close();
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(txtEkptPerCent.Text);
+                                decimal s1um = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
                                 decimal n1eo = s1um + kv1;
                                 lblneoypol.Text = n1eo.ToString("0.00");
@@ -1735,6 +1748,7 @@ namespace zallelio.UI
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
                             lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
                                 XMLFILE_ALP();
@@ -1742,7 +1756,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -1778,6 +1792,7 @@ namespace zallelio.UI
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
                             lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
                                 XMLFILE_APY();
@@ -1785,7 +1800,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -1818,8 +1833,8 @@ namespace zallelio.UI
                                 textBox17.Text = Convert.ToString(cnt);
                             }
                             // A pro-forma offer never changes the stored balance. The label is set
-                            // to txtEkptPerCent's value.
-                            decimal s1um = decimal.Parse(txtEkptPerCent.Text);
+                            // to the previous balance.
+                            decimal s1um = decimal.Parse(lblproigypol.Text);
                             decimal kv1 = decimal.Parse(txtTotal.Text);
                             decimal n1eo = s1um + 0;
                             lblneoypol.Text = n1eo.ToString("0.00");
@@ -1863,6 +1878,9 @@ namespace zallelio.UI
                         {
                             if (comboBox4.Text == "ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ")
                             {
+                                // The receipt keeps its own number and series for its records below.
+                                int arithmosApodeixis = _CurrentInvoiceNumber;
+                                string seiraApodeixis = textBox18.Text;
                                 autonumber2();
                                 SqlConnection sqlCon10 = new SqlConnection(myconnstrng);
                                 sqlCon10.Open();
@@ -1871,6 +1889,8 @@ namespace zallelio.UI
                                 cmdsql40.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
                                 cmdsql40.ExecuteNonQuery();
                                 sqlCon10.Close();
+                                _CurrentInvoiceNumber = arithmosApodeixis;
+                                textBox18.Text = seiraApodeixis;
 
                                 if (!string.IsNullOrEmpty(textBox17.Text))
                                 {
@@ -2089,7 +2109,7 @@ namespace zallelio.UI
                             sqlCon10.Open();
 
                             SqlCommand cmdsql1 = new SqlCommand("INSERT INTO tbl_InvoicePOSNo(InvPOSNo)VALUES(@InvNo)", sqlCon10);
-                            cmdsql1.Parameters.AddWithValue("@InvNo", textBox17?.ToString() ?? "");
+                            cmdsql1.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
                             cmdsql1.ExecuteNonQuery();
                             sqlCon10.Close();
 
@@ -2104,7 +2124,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2192,7 +2212,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2248,7 +2268,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2324,6 +2344,7 @@ namespace zallelio.UI
                             command132.Parameters.Add("@num112", SqlDbType.VarChar).Value = number132;
                             command132.ExecuteNonQuery();
                             lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
                                 XMLFILE_ALP();
@@ -2331,7 +2352,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2347,7 +2368,7 @@ namespace zallelio.UI
 
                         // Each retail-receipt series E01 to E020 has its own numbering routine and
                         // number table. Each takes the total off the balance and submits the
-                        // service-receipt XML.
+                        // retail-receipt XML.
                         if (comboBox4.Text == "ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ(ΣΕΙΡΑ Ε01)")
                         {
                             autonumbere01();
@@ -2368,14 +2389,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2408,14 +2431,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2449,14 +2474,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2491,14 +2518,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2533,14 +2562,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2574,14 +2605,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2615,14 +2648,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2656,14 +2691,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2697,14 +2734,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2738,14 +2777,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2779,14 +2820,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2820,14 +2863,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2861,14 +2906,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2902,14 +2949,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2943,14 +2992,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -2984,14 +3035,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3025,14 +3078,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3066,14 +3121,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3107,14 +3164,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3148,14 +3207,16 @@ namespace zallelio.UI
                             command13.Parameters.Add("@qun112", SqlDbType.Decimal).Value = quantity13;
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
+                            lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
-                                XMLFILE_APY();
+                                XMLFILE_ALP();
                                 await MakeRequest();
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3244,7 +3305,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3260,9 +3321,7 @@ namespace zallelio.UI
                         }
                         if (comboBox4.Text == "Πιστωτικό Τιμολόγιο Παροχής Υπηρ.")
                         {
-                            // This type calls autonumber3, the same numbering routine as the
-                            // credit sales invoice, but records the number in tbl_PistTimParPOSNo.
-                            autonumber3();
+                            autonumber6();
                             SqlConnection sqlCon10 = new SqlConnection(myconnstrng);
                             sqlCon10.Open();
                             SqlCommand cmdsql5 = new SqlCommand("INSERT INTO tbl_PistTimParPOSNo(InvNo)VALUES(@InvNo)", sqlCon10);
@@ -3299,7 +3358,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3380,7 +3439,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3429,7 +3488,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3444,7 +3503,7 @@ namespace zallelio.UI
                             sqlCon19.Close();
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(txtEkptPerCent.Text);
+                                decimal s1um = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
                                 decimal n1eo = s1um + kv1;
                                 lblneoypol.Text = n1eo.ToString("0.00");
@@ -3540,6 +3599,7 @@ namespace zallelio.UI
                             command13.Parameters.Add("@num112", SqlDbType.VarChar).Value = number13;
                             command13.ExecuteNonQuery();
                             lblneoypol.Text = (decimal.Parse(lblproigypol.Text) - decimal.Parse(txtTotal.Text)).ToString("0.00");
+                            sqlCon23.Close();
                             try
                             {
                                 XMLFILE_APY();
@@ -3547,7 +3607,7 @@ namespace zallelio.UI
                             }
                             catch (Exception ex)
                             {
-                                ex = ex;
+                                MessageBox.Show(ex.Message);
                             }
                             finally
                             {
@@ -3565,6 +3625,9 @@ namespace zallelio.UI
                         {
                             if (comboBox4.Text == "ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ")
                             {
+                                // The receipt keeps its own number and series for its records below.
+                                int arithmosApodeixis = _CurrentInvoiceNumber;
+                                string seiraApodeixis = textBox18.Text;
                                 autonumber2();
                                 SqlConnection sqlCon10 = new SqlConnection(myconnstrng);
                                 sqlCon10.Open();
@@ -3573,6 +3636,8 @@ namespace zallelio.UI
                                 cmdsql8.Parameters.AddWithValue("@InvNo", _CurrentInvoiceNumber.ToString());
                                 cmdsql8.ExecuteNonQuery();
                                 sqlCon10.Close();
+                                _CurrentInvoiceNumber = arithmosApodeixis;
+                                textBox18.Text = seiraApodeixis;
 
                                 if (!string.IsNullOrEmpty(textBox17.Text))
                                 {

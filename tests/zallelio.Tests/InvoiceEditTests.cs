@@ -273,6 +273,7 @@ namespace zallelio.Tests
             Assert.Equal("Αλεύρι", Text(inv, "txtProductName"));
             Ui.Click(inv, "button7");
             Assert.Equal("Καρφιά", Text(inv, "txtProductName"));
+            List<string> seen;
 
             // Removing the clicked 30.00 line at 24%: 70.00, 4.80, 6.50, 11.30, 81.30.
             ClickLine(inv, 1);
@@ -281,11 +282,20 @@ namespace zallelio.Tests
             Assert.Equal("70.00 4.80 6.50 11.30 81.30", Totals(inv));
             Assert.Equal("3.00", Text(inv, "label12"));
 
+            // With the clicked line's row unselected, the total stays the subtotal and VAT shown.
+            ClickLine(inv, 0);
+            Ui.Find<DataGridView>(inv, "dataGridView1").ClearSelection();
+            Ui.Answering(DialogResult.OK, () => Ui.Click(inv, "button5"));
+            Assert.Equal(decimal.Parse(Text(inv, "txtSubtotal")) + decimal.Parse(Text(inv, "textBox19")), decimal.Parse(Text(inv, "txtTotal")));
+
             ClickLine(inv, 0);
             Ui.Click(inv, "button12");
             Assert.All(new[] { "txtProductName", "txtPrice", "txtTaxRate", "txtQuantity", "txtBarcode", "textBox16" }, n => Assert.Equal("", Text(inv, n)));
+            seen = Ui.Answering(DialogResult.OK, () => Ui.Click(inv, "button5"));
+            Assert.StartsWith("* Ελλιπής Καταχώρηση Πεδίων !! *|", seen.Single());
+            Assert.Equal(2, Lines(inv).Length);
 
-            var seen = Ui.Answering(DialogResult.No, () => Ui.Click(inv, "button10"));
+            seen = Ui.Answering(DialogResult.No, () => Ui.Click(inv, "button10"));
             Assert.Equal(new[] { "ΠΡΟΣΟΧΗ.!!|Έχετε επιλέξει τον Καθαρισμό Οθόνης..Θέλετε να συνεχίσετε ?" }, seen);
             Assert.Equal(2, Lines(inv).Length);
             Ui.Answering(DialogResult.Yes, () => Ui.Click(inv, "button10"));
@@ -521,9 +531,9 @@ namespace zallelio.Tests
 
             Assert.Equal(new[]
             {
-                ";Βίδες;10.00;24.00;ΤΕΜ;10.00;2.00;18.00;2.00;20.00",
-                ";Καρφιά;30.00;24.00;ΤΕΜ;10.00;3.00;27.00;1.00;30.00",
-                ";Αλεύρι;50.00;13.00;ΚΙΛ;10.00;5.00;45.00;1.00;50.00",
+                "P1;Βίδες;10.00;24.00;ΤΕΜ;10.00;2.00;18.00;2.00;20.00",
+                "P2;Καρφιά;30.00;24.00;ΤΕΜ;10.00;3.00;27.00;1.00;30.00",
+                "Q3;Αλεύρι;50.00;13.00;ΚΙΛ;10.00;5.00;45.00;1.00;50.00",
             }, Lines(inv));
             // By hand: 18 + 27 + 45 = 90.00; 24% of 45 = 10.80; 13% of 45 = 5.85; 106.65.
             Assert.Equal("90.00 10.80 5.85 16.65 106.65", Totals(inv));
@@ -555,7 +565,7 @@ namespace zallelio.Tests
             Ui.Answering(f => Pick(f, "Περιγραφή", "Αλεύρι"), () => Ui.Click(inv, "btnSearch"));
             Ui.Answering(DialogResult.OK, () => Ui.Click(inv, "button1"));
             AddByCode(inv, "P1");
-            Assert.Equal(new[] { "Q3", "" }, Lines(inv).Select(l => l.Split(';')[0]));
+            Assert.Equal(new[] { "Q3", "P1" }, Lines(inv).Select(l => l.Split(';')[0]));
             Done();
         }
 
@@ -626,6 +636,12 @@ namespace zallelio.Tests
             Assert.Equal("93.70", Text(inv, "txtTotal"));
             seen = Ui.Answering(DialogResult.OK, () => Type(inv, "txtDiscount", "12.5"));
             Assert.Equal(new[] { "|ΛΑΘΟΣ ΤΙΜΗ" }, seen);
+            // A lone minus, in either box, is no discount.
+            seen = Ui.Answering(DialogResult.OK, () => Type(inv, "txtDiscount", "-"));
+            Assert.Equal(new[] { "|ΛΑΘΟΣ ΤΙΜΗ" }, seen);
+            Assert.Equal("93.70", Text(inv, "txtTotal"));
+            Type(inv, "txtDiscountEuro", "-");
+            Assert.Equal("93.70", Text(inv, "txtTotal"));
 
             // Line: the percentage must be a whole number up to 100, the amount up to the price.
             Type(inv, "textBox16", "P1");

@@ -27,7 +27,8 @@ namespace zallelio.Tests
         static readonly string[] Tables =
         {
             "tbl_customers", "tbl_products", "tbl_invoiceRep", "tbl_ProdRepInvoice", "tbl_ProdRep", "tbl_ProdRepBackup",
-            "tbl_TimPolNo", "tbl_InvoicePOSNo", "tbl_PistTimDeltApPOSNo", "tbl_ApodLianPolPOSNo", "tbl_ApodEisprPOSNo"
+            "tbl_TimPolNo", "tbl_InvoicePOSNo", "tbl_PistTimDeltApPOSNo", "tbl_ApodLianPolPOSNo", "tbl_ApodEisprPOSNo",
+            "tbl_PistTimParPOSNo", "tbl_ApodLianPolPOSNo1", "tbl_DeltApPOSNo"
         };
 
         /// <summary>A customer owing 100.00 and three products with 20 in stock (VAT 24, 13 and 6 %), plus one at 0 %.</summary>
@@ -46,7 +47,7 @@ namespace zallelio.Tests
                 File.Delete(Path.Combine("C:/myDATA", f));
         }
 
-        static readonly string[] Changed = { "Ektipotes1", "Antitypa", "Seira" };
+        static readonly string[] Changed = { "Ektipotes1", "Antitypa", "Seira", "urlMyDATA" };
         static Dictionary<string, object> saved;
 
         /// <summary>Sets the output mode (one copy) and opens the screen from the main menu ("Χονδρική").</summary>
@@ -217,7 +218,8 @@ namespace zallelio.Tests
                 // loses some glyphs, so only the title and the tax number are read back.
                 string text = PdfText(pdf);
                 Assert.Contains("Τιμολόγιο Πώλησης", text);
-                Assert.Contains(Afm, text);
+                // pdftotext may split the number's digits with a space.
+                Assert.Contains(Afm, text.Replace(" ", ""));
             }
             finally { Reset(); }
         }
@@ -264,12 +266,14 @@ namespace zallelio.Tests
                 Assert.Equal("157.30", Header()["Νέο_Υπόλοιπο"].ToString());
                 AssertThreeLinesRecorded("tbl_TimPolNo");
 
-                Fill(inv, "Τιμολόγιο Πώλησης-Δελτίο Αποστολής", ("ΤΠ-002", "2"));
+                // A short line with the heading mark "  -" prints as a heading.
+                Db.Exec("INSERT INTO tbl_products (Κωδικός_Προιόντος, Περιγραφή, Τιμή_Τιμολ, Ποσοστό_ΦΠΑ, Μον_Μέτρησης, Ποσότητα) VALUES (N'ΤΠ-005', N'ΔΩΡΟ  -', 0, 24, N'ΤΕΜ', 1)");
+                Fill(inv, "Τιμολόγιο Πώλησης-Δελτίο Αποστολής", ("ΤΠ-002", "2"), ("ΤΠ-005", "1"));
                 var before = Pdfs();
                 seen = Issue(inv);
                 string mark = MarkShown(seen);
                 Assert.Contains("Print|", seen);
-                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM tbl_InvoicePOSNo")));
+                Assert.Equal("1", Db.Scalar("SELECT InvPOSNo FROM tbl_InvoicePOSNo"));
                 Assert.Equal(mark, Db.Scalar("SELECT ΜΑΡΚ FROM tbl_invoiceRep WHERE Τύπος_Παραστατικού = @p0", "Τιμολόγιο Πώλησης-Δελτίο Αποστολής"));
                 Assert.Equal(157.30m + 5.65m, Balance());
 
@@ -280,6 +284,7 @@ namespace zallelio.Tests
                 Assert.Contains("Καθαρή Αξία: 5.00 €", text);
                 Assert.Contains("Αξία ΦΠΑ:    0.65 €", text);
                 Assert.Contains("ΣΥΝΟΛΟ : 5.65 €", text);
+                Assert.Matches(@"ΔΩΡΟ\s+-", text);
                 Assert.Contains("mark=" + mark + "&", PdfQrCode(pdf));
             }
             finally { Reset(); }
@@ -358,29 +363,63 @@ namespace zallelio.Tests
                 XElement body = Body();
                 Assert.Equal("5.2", (string)body.Descendants(Inv + "invoiceType").Single());
                 Assert.Equal(Afm, (string)body.Descendants(Inv + "counterpart").Single().Element(Inv + "vatNumber"));
+
+                // A credit service invoice numbers from its own counter.
+                Fill(inv, "Πιστωτικό Τιμολόγιο Παροχής Υπηρ.", ("ΤΠ-002", "1"));
+                Issue(inv);
+                Assert.Equal("1", Db.Scalar("SELECT Αριθμός_Παραστατικού FROM tbl_invoiceRep WHERE Τύπος_Παραστατικού = @p0", "Πιστωτικό Τιμολόγιο Παροχής Υπηρ."));
             }
             finally { Reset(); }
         }
 
-        [Fact]
-        public void RetailReceiptTakesTheTotalOffTheBalanceAndIsTransmittedAsType111WithoutCounterpart()
+        [Theory]
+        [InlineData("ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ", "tbl_ApodLianPolPOSNo")]
+        [InlineData("ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ(ΣΕΙΡΑ Ε01)", "tbl_ApodLianPolPOSNo1")]
+        public void RetailReceiptTakesTheTotalOffTheBalanceAndIsTransmittedAsType111WithoutCounterpart(string type, string counterTable)
         {
             Seed();
             try
             {
                 var inv = Open("A4+");
-                Fill(inv, "ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ", ThreeLines);
+                Fill(inv, type, ThreeLines);
                 string mark = MarkShown(Issue(inv));
 
                 Assert.Equal(42.70m, Balance());
                 Assert.Equal("42.70|" + mark, Header()["Νέο_Υπόλοιπο"] + "|" + Header()["ΜΑΡΚ"]);
-                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM tbl_ApodLianPolPOSNo")));
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM " + counterTable)));
                 XElement body = Body();
                 Assert.Equal("11.1", (string)body.Descendants(Inv + "invoiceType").Single());
                 Assert.Equal(".", (string)body.Descendants(Inv + "series").Single());
                 Assert.Empty(body.Descendants(Inv + "counterpart"));
+                // Lines and summary are classified alike: retail sales of goods.
+                Assert.All(body.Descendants().Where(e => e.Name.LocalName == "incomeClassification"), c =>
+                    Assert.Equal("E3_561_003|category1_1", (string)c.Elements().First() + "|" + (string)c.Elements().ElementAt(1)));
             }
             finally { Reset(); }
+        }
+
+        [Fact]
+        public void RetailReceiptWithTheFrontistirioModuleKeepsItsOwnNumberBesideTheDeliveryNote()
+        {
+            Seed();
+            Db.Exec("INSERT INTO tbl_DeltApPOSNo (InvNo) VALUES (N'1')");
+            Db.Exec("INSERT INTO tbl_DeltApPOSNo (InvNo) VALUES (N'2')");
+            Properties.Settings.Default["Frontistirio"] = "1";
+            try
+            {
+                var inv = Open("");
+                Fill(inv, "ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ", ThreeLines);
+                Issue(inv);
+
+                Assert.Equal("3", Db.Scalar("SELECT InvNo FROM tbl_DeltApPOSNo ORDER BY InvNo DESC"));
+                Assert.Equal("1", Header()["Αριθμός_Παραστατικού"]);
+                Assert.Equal(new object[] { "1", "1", "1" }, Db.Query("SELECT Αριθμός_Παραστατικού FROM tbl_ProdRepInvoice").Rows.Cast<DataRow>().Select(r => r[0]));
+            }
+            finally
+            {
+                Properties.Settings.Default["Frontistirio"] = "";
+                Reset();
+            }
         }
 
         [Theory]
@@ -388,7 +427,10 @@ namespace zallelio.Tests
         [InlineData("A4+", "Πιστ.Τιμολογίο Πώλησης-Δελτ.Αποστ.", "ΜΕΤΡΗΤΑ", 100.00)]
         [InlineData("A4", "ΑΠΟΔΕΙΞΗ ΕΙΣΠΡΑΞΗΣ", "ΜΕΤΡΗΤΑ", 42.70)]
         [InlineData("", "Τιμολόγιο Πώλησης", "ΜΕΤΡΗΤΑ", 157.30)]
-        [InlineData("", "ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ", "ΕΠΙ ΠΙΣΤΩΣΕΙ", 100.00)]
+        [InlineData("", "ΑΠΟΔΕΙΞΗ ΛΙΑΝΙΚΩΝ ΣΥΝΑΛΛΑΓΩΝ", "ΕΠΙ ΠΙΣΤΩΣΕΙ", 42.70)]
+        [InlineData("", "Πιστ.Τιμολογίο Πώλησης-Δελτ.Αποστ.", "ΕΠΙ ΠΙΣΤΩΣΕΙ", 42.70)]
+        [InlineData("", "Τιμολόγιο Παροχής Υπηρεσιών (Μίσθωση)", "ΕΠΙ ΠΙΣΤΩΣΕΙ", 157.30)]
+        [InlineData("A4", "Τιμολόγιο Παροχής Υπηρεσιών", "ΕΠΙ ΠΙΣΤΩΣΕΙ", 157.30)]
         public void BalanceMovesByDocumentTypePaymentMethodAndMode(string mode, string type, string payment, double balance)
         {
             Seed(payment);
@@ -414,6 +456,7 @@ namespace zallelio.Tests
                 Fill(inv, "Τιμολόγιο Πώλησης", ("ΤΠ-001", "2"), ("ΤΠ-002", "4"), ("ΤΠ-003", "5"), ("ΤΠ-004", "1"));
                 Ui.Invoke(inv, "XMLFILE_TIM_POL");
 
+                Assert.StartsWith("<InvoicesDoc", File.ReadAllText("C:/myDATA/BODY.xml"));
                 XElement body = Body();
                 var lines = body.Descendants(Inv + "invoiceDetails").Select(d =>
                     (string)d.Element(Inv + "netValue") + "|" + (string)d.Element(Inv + "vatCategory") + "|" +
@@ -472,6 +515,53 @@ namespace zallelio.Tests
                     .Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
                 Assert.Contains("<statusCode>ValidationError</statusCode>", Receipt());
                 Assert.Null(PdfQrCode(NewPdf(before)));
+            }
+            finally { Reset(); }
+        }
+
+        [Fact]
+        public void AFailedTransmissionOrXmlIsShown()
+        {
+            Seed();
+            try
+            {
+                var inv = Open("");
+                Properties.Settings.Default["urlMyDATA"] = "http://127.0.0.1:9/SendInvoices";
+                Fill(inv, "Τιμολόγιο Πώλησης", ThreeLines);
+                Assert.Matches("^\\|.", Issue(inv).Single());
+                Assert.Equal("", Header()["ΜΑΡΚ"].ToString());
+
+                // BODY.xml cannot be written where a folder takes its name.
+                File.Delete("C:/myDATA/BODY.xml");
+                Directory.CreateDirectory("C:/myDATA/BODY.xml");
+                Fill(inv, "Τιμολόγιο Πώλησης", ("ΤΠ-002", "1"));
+                Assert.Matches("^\\|.", Issue(inv).Single());
+            }
+            finally
+            {
+                if (Directory.Exists("C:/myDATA/BODY.xml"))
+                    Directory.Delete("C:/myDATA/BODY.xml");
+                Reset();
+            }
+        }
+
+        [Fact]
+        public void AnInvoiceOfManyLinesGoesOnToASecondPage()
+        {
+            Seed();
+            try
+            {
+                var inv = Open("A4+");
+                Fill(inv, "Τιμολόγιο Πώλησης", Enumerable.Repeat(("ΤΠ-003", "1"), 35).ToArray());
+                var before = Pdfs();
+                Issue(inv);
+
+                string pdf = NewPdf(before);
+                Assert.Matches(@"Pages:\s+2\s", Run("pdfinfo", "\"" + pdf + "\""));
+                string text = PdfText(pdf);
+                Assert.Equal(35, Regex.Matches(text, "Τετράδιο").Count);
+                // The new balance, 100.00 and 148.40, closes the last page.
+                Assert.Contains("248.40", text);
             }
             finally { Reset(); }
         }
