@@ -178,14 +178,11 @@ namespace zallelio.UI
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            // decimal.Parse uses the current culture and throws FormatException on empty or
-            // non-numeric text in either box.
-            decimal price = decimal.Parse(txtPrice.Text);
-            decimal qty = decimal.Parse(txtQuantity.Text);
-
-            // The amount removed comes from the price and quantity boxes, not from the selected
-            // grid rows, and it is subtracted once however many rows are selected. Example: price
-            // 2.50 × quantity 3 = 7.50, so a subtotal of 20.00 becomes 12.50.
+            // The amount removed is the price and quantity of the selected line, whatever the
+            // entry boxes hold. Example: price 2.50 × quantity 3 = 7.50, so a subtotal of 20.00
+            // becomes 12.50.
+            decimal price = Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[1].Value);
+            decimal qty = Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[4].Value);
             decimal total = (price * qty);
             decimal subtotalamt = decimal.Parse(txtSubtotal.Text);
             subtotalamt -= total;
@@ -289,10 +286,8 @@ namespace zallelio.UI
 
                 if (product.Contains("  -"))
                 {
-                    // Lines containing "  -" are printed cut to their first 24 characters. Such a
-                    // line must be at least 24 characters long or Substring throws
-                    // ArgumentOutOfRangeException.
-                    var discrip = product.Substring(0, 24);
+                    // Lines containing "  -" are printed cut to at most 24 characters.
+                    var discrip = product.Substring(0, Math.Min(24, product.Length));
                     graphics.DrawString(discrip, new Font("Courier New", 12, FontStyle.Bold), new SolidBrush(Color.Red), xPoint, yPoint + offset);
                     offset = offset + (int)systemFontHeight + 5; //Gap between lines
                 }
@@ -426,7 +421,7 @@ namespace zallelio.UI
 
                 if (product.Contains("  -"))
                 {
-                    var discrip = product.Substring(0, 24);
+                    var discrip = product.Substring(0, Math.Min(24, product.Length));
                     graphics.DrawString(discrip, new Font("Courier New", 12, FontStyle.Bold), new SolidBrush(Color.Red), xPoint, yPoint + offset);
                     offset = offset + (int)systemFontHeight + 5; //Gap between lines
                 }

@@ -226,7 +226,7 @@ namespace zallelio.UI
             height = height + 16;
             g.DrawString("Επωνυμία: " + button18.Text + "", new Font("Arial", 9.0f, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Black), left, top + height);
 
-            height = height + 8;
+            height = height + 15;
             g.DrawString("Διεύθ.: " + label21.Text + "", new Font("Arial", 10.0f, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Black), left, top + height);
 
             height = height + 15;

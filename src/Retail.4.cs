@@ -87,12 +87,11 @@ namespace zallelio.UI
                 string Price = dataGridView1.Rows[i].Cells[1].Value.ToString();
                 string Production = dataGridView1.Rows[i].Cells[0].Value.ToString();
                 string VatCodes = dataGridView1.Rows[i].Cells[2].Value.ToString();
-                // A description containing two spaces and a dash marks a discount row. Only its
-                // first 24 characters are printed, so such a description must be at least 24
-                // characters long or Substring throws.
+                // A description containing two spaces and a dash marks a discount row. At most its
+                // first 24 characters are printed.
                 if (Production.Contains("  -"))
                 {
-                    string discountbraket = Production.Substring(0, 24);
+                    string discountbraket = Production.Substring(0, Math.Min(24, Production.Length));
                     grobj.DrawString(discountbraket, new System.Drawing.Font("Courier New", 12, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Red), Left, Top + startY);
                     startY += (int)fontHeight + 5;
                 }
@@ -200,7 +199,7 @@ namespace zallelio.UI
 
                     if (Production.Contains("  -"))
                     {
-                        string discountbraket = Production.Substring(0, 24);
+                        string discountbraket = Production.Substring(0, Math.Min(24, Production.Length));
                         grobj.DrawString(discountbraket, new System.Drawing.Font("Courier New", 12, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + Yvalue);
                         Yvalue = Yvalue + (int)fontHeight + 3;
                     }

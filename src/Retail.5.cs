@@ -14,6 +14,9 @@ namespace zallelio.UI
 {
     public partial class Retail : Form
     {
+        // The grid row that pd_FiscalReceiptA4 prints first on the next page.
+        int receiptRow;
+
         public void pd_FiscalReceiptA4(object sender, PrintPageEventArgs ev)
         {
             int constr3 = 4100;
@@ -113,9 +116,17 @@ namespace zallelio.UI
                 int intRows = dataGridView1.Rows.Count;
 
                 // The loop stops before the last grid row. A null value in any read cell throws on
-                // ToString and aborts the whole page.
-                for (int i = 0; i < intRows - 1; i++)
+                // ToString and aborts the whole page. A page starts at receiptRow, and rows go on to
+                // the next page once they reach the room that the total, the signature lines and
+                // the QR code take below them.
+                for (int i = receiptRow; i < intRows - 1; i++)
                 {
+                    if (startY + Offset > ev.MarginBounds.Bottom - 340)
+                    {
+                        receiptRow = i;
+                        ev.HasMorePages = true;
+                        return;
+                    }
                     string data3 = dataGridView1.Rows[i].Cells[4].Value.ToString();
 
                     string fRowQuantity = dataGridView1.Rows[i].Cells[1].Value.ToString();
@@ -124,11 +135,11 @@ namespace zallelio.UI
 
                     string rfTax = dataGridView1.Rows[i].Cells[2].Value.ToString();
 
-                    // Rows whose first cell contains two spaces and a dash print only their first
-                    // 24 characters. Substring throws if that text is shorter.
+                    // Rows whose first cell contains two spaces and a dash print at most their first
+                    // 24 characters.
                     if (rfTxticket.Contains("  -"))
                     {
-                        string receiptText2 = rfTxticket.Substring(0, 24);
+                        string receiptText2 = rfTxticket.Substring(0, Math.Min(24, rfTxticket.Length));
                         g.DrawString(receiptText2, new Font("Courier New", 12, FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + Offset);
                         Offset = Offset + (int)fontHeight + 5;
                     }
@@ -145,6 +156,7 @@ namespace zallelio.UI
 
                     }
                 }
+                receiptRow = 0;
                 Offset = Offset + 10;
 
                 g.DrawString("--------------------------------------------------------------------------------------------------------------------------------------------------------------------------------", f1, new SolidBrush(Color.Black), startX, startY + Offset);

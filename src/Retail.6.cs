@@ -651,7 +651,9 @@ namespace zallelio.UI
             }
             else
             {
-                decimal paid = decimal.Parse(textBox27.Text);
+                // Text that is no number counts as nothing paid, and is shown as 0.00 below.
+                decimal paid;
+                decimal.TryParse(textBox27.Text, out paid);
                 decimal total = decimal.Parse(txtTotal.Text);
                 // Change = paid - total, so 20.00 paid on 13.40 gives 6.60. Underpayment gives a
                 // negative value.
@@ -684,7 +686,9 @@ namespace zallelio.UI
             {
 
                 decimal subtotal = decimal.Parse(txtSubtotal.Text);
-                decimal discoun1 = decimal.Parse(txtDiscountEuro.Text);
+                // Text that is no number counts as no discount, and is shown as 0.00 below.
+                decimal discoun1;
+                decimal.TryParse(txtDiscountEuro.Text, out discoun1);
                 // A 5.00 discount on 50.00 gives 45.00, the same total a 10 % discount gives.
                 decimal total = (subtotal - discoun1);
                 txtTotal.Text = total.ToString();
@@ -780,7 +784,9 @@ namespace zallelio.UI
             {
 
                 decimal total = decimal.Parse(txtTotal.Text);
-                decimal cash = decimal.Parse(textBox1.Text);
+                // Text that is no number counts as no cash.
+                decimal cash;
+                decimal.TryParse(textBox1.Text, out cash);
                 // Cash and card always add up to txtTotal. A total of 45.00 with 20.00 in cash
                 // leaves 25.00 on card.
                 decimal card = total - cash;
@@ -803,13 +809,15 @@ namespace zallelio.UI
             {
 
                 decimal total = decimal.Parse(txtTotal.Text);
-                decimal card = decimal.Parse(textBox2.Text);
+                // Text that is no number counts as no card payment.
+                decimal card;
+                decimal.TryParse(textBox2.Text, out card);
                 // The card path mirrors the cash path: cash = total - card.
                 decimal cash = total - card;
                 textBox1.Text = cash.ToString();
                 double cash1;
-                double.TryParse(txtTotal.Text, out cash1);
-                txtTotal.Text = cash1.ToString(".00");
+                double.TryParse(textBox1.Text, out cash1);
+                textBox1.Text = cash1.ToString(".00");
             }
         }
 
@@ -840,14 +848,15 @@ namespace zallelio.UI
             lblepilegmenoeidos.BorderStyle = BorderStyle.None;
             txtBarcode.Focus();
             string name = txtProductName.Text;
-            decimal rateq1 = decimal.Parse(txtPrice.Text);
-            decimal rateq2 = decimal.Parse(txtQuantity.Text);
+            // The amount removed is the selected line's price and quantity, whatever the edit
+            // boxes hold. With price 2.50 and quantity 2, a subtotal of 10.00 becomes 5.00 and a
+            // label18 of 3.00 becomes 1.00.
+            decimal rateq1 = Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[1].Value);
+            decimal rateq2 = Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[4].Value);
             string tax = txtTaxRate.Text;
             string series = comboBox3.Text;
             decimal calc1 = rateq1 * rateq2;
             decimal subtotal1 = decimal.Parse(txtSubtotal.Text);
-            // The amount removed comes from the edit boxes, not the grid. With price 2.50 and
-            // quantity 2, a subtotal of 10.00 becomes 5.00 and a label18 of 3.00 becomes 1.00.
             subtotal1 -= calc1;
             decimal kwdsyolam = decimal.Parse(label18.Text);
             kwdsyolam -= rateq2;
@@ -966,6 +975,11 @@ namespace zallelio.UI
         private void Button8_Click(object sender, EventArgs e)
         {
             int rowNumber = 0;
+            // An empty sale has only the grid's empty last row, and nothing to select.
+            if (dataGridView1.Rows[rowNumber].IsNewRow)
+            {
+                return;
+            }
             // Column map: 0 name, 1 price, 2 tax rate, 3 series, 4 quantity, 5 label37, 6 line id.
             dataGridView1.CurrentCell = dataGridView1.Rows[rowNumber].Cells[0];
             txtProductName.Text = dataGridView1.Rows[rowNumber].Cells[0].Value.ToString();
@@ -983,7 +997,12 @@ namespace zallelio.UI
 
 
             // Count - 2 selects the row before the grid's last row. With 5 rows this is index 3.
+            // An empty sale has only that last, empty row, and nothing to select.
             int rowNumber = dataGridView1.Rows.Count - 2;
+            if (rowNumber < 0)
+            {
+                return;
+            }
             dataGridView1.CurrentCell = dataGridView1.Rows[rowNumber].Cells[0];
             txtProductName.Text = dataGridView1.Rows[rowNumber].Cells[0].Value.ToString();
             txtPrice.Text = dataGridView1.Rows[rowNumber].Cells[1].Value.ToString();

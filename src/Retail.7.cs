@@ -115,8 +115,10 @@ namespace zallelio.UI
                 sqlCommand.Parameters.AddWithValue("@phone", (object)text ?? DBNull.Value);
                 new SqlDataAdapter(sqlCommand).Fill(dataTable);
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
-                // If there are no rows, label57 and label58 keep their previous text while still
-                // being made visible.
+                // With no rows, label57 and label58 stay empty rather than keep the previous
+                // customer's order.
+                this.label57.Text = "";
+                this.label58.Text = "";
                 while (sqlDataReader.Read())
                 {
                     this.label57.Text = sqlDataReader["Ημερομηνία"].ToString();
@@ -149,7 +151,8 @@ namespace zallelio.UI
 
         private void dataGridView2_Scroll(object sender, ScrollEventArgs e)
         {
-            this.vScrollBar1.Value = e.NewValue;
+            if (e.ScrollOrientation == ScrollOrientation.VerticalScroll)
+                this.vScrollBar1.Value = e.NewValue;
         }
 
         private void vScrollBar1_Scroll(object sender, ScrollEventArgs e)

@@ -505,12 +505,18 @@ namespace zallelio.UI
                 }
                 else
                 {
+                    // Price and quantity must be numbers before the line is built.
+                    decimal timi, posotita;
+                    if (!decimal.TryParse(txtPrice.Text, out timi) || !decimal.TryParse(txtQuantity.Text, out posotita))
+                    {
+                        MessageBox.Show("ΛΑΘΟΣ ΤΙΜΗ");
+                        return;
+                    }
                     if (label45.Text == "         Delivery")
                     {
                         string x = txtProductName.Text;
-                        // decimal.Parse uses the current culture and throws on empty or
-                        // non-numeric text, and nothing in this handler catches it. Price,
-                        // quantity, subtotal and label18 must all hold numbers.
+                        // decimal.Parse uses the current culture. Price and quantity are numbers,
+                        // checked above, and subtotal and label18 always hold numbers.
                         decimal y = decimal.Parse(txtPrice.Text);
                         decimal z = decimal.Parse(txtQuantity.Text);
                         string g = txtTaxRate.Text;
@@ -1039,8 +1045,9 @@ namespace zallelio.UI
 
                 txtBarcode.Focus();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

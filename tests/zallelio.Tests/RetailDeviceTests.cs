@@ -98,6 +98,7 @@ namespace zallelio.Tests
             Db.Exec("INSERT INTO tbl_customers (Επώνυμο, Όνομα, Διεύθυνση, Όροφος, Κουδούνι, Τηλέφωνο, Υπόλοιπο) VALUES (N'Παπαδόπουλος', N'Νίκος', N'Ερμού 10', N'2', N'Παπ', @p0, 0)", Phone);
             Db.Exec("INSERT INTO tbl_DeliveryRep (Τηλέφωνο_Πελάτη, Σύνολο, Ημερομηνία) VALUES (@p0, 12.50, N'01/12/2026')", Phone);
             Db.Exec("INSERT INTO tbl_DeliveryRep (Τηλέφωνο_Πελάτη, Σύνολο, Ημερομηνία) VALUES (@p0, 23.40, N'05/12/2026')", Phone);
+            Db.Exec("INSERT INTO tbl_customers (Επώνυμο, Όνομα, Διεύθυνση, Όροφος, Κουδούνι, Τηλέφωνο, Υπόλοιπο) VALUES (N'Νικολάου', N'Άννα', N'Αθηνάς 3', N'1', N'Νικ', N'2107654321', 0)");
             try
             {
                 var retail = OpenFromMenu("zeroitGlassButton2");
@@ -107,7 +108,7 @@ namespace zallelio.Tests
                 Assert.True(Until(() => callerButton.Text == Phone, 5000), "caller button reads " + callerButton.Text);
 
                 string searched = null;
-                var seen = Ui.Answering(f =>
+                Action<Form> pick = f =>
                 {
                     if (f is SearchCustPOSInv search)
                     {
@@ -116,7 +117,8 @@ namespace zallelio.Tests
                     }
                     else
                         f.DialogResult = DialogResult.OK;
-                }, () => Ui.Click(retail, "zeroitGlassButton2"));
+                };
+                var seen = Ui.Answering(pick, () => Ui.Click(retail, "zeroitGlassButton2"));
 
                 Assert.Equal(Phone, searched);
                 Assert.All(seen, s => Assert.StartsWith("Αναζήτηση Πελάτη|", s));
@@ -126,6 +128,13 @@ namespace zallelio.Tests
                 // the customer's last delivery
                 Assert.Equal("05/12/2026", Ui.Find<Label>(retail, "label57").Text);
                 Assert.Equal("23.40 €", Ui.Find<Label>(retail, "label58").Text);
+
+                // A customer with no delivery yet shows none, not the previous customer's.
+                Device("call", "2107654321");
+                Assert.True(Until(() => callerButton.Text == "2107654321", 5000), "caller button reads " + callerButton.Text);
+                Ui.Answering(pick, () => Ui.Click(retail, "zeroitGlassButton2"));
+                Assert.Equal("Νικολάου", Ui.Find<Button>(retail, "button18").Text);
+                Assert.Equal("", Ui.Find<Label>(retail, "label57").Text + Ui.Find<Label>(retail, "label58").Text);
             }
             finally
             {
@@ -185,9 +194,9 @@ namespace zallelio.Tests
         /// signature lines and its QR code.
         /// </summary>
         [Theory]
-        [InlineData("1", false)]
-        [InlineData("A4", true)]
-        public void FiscalReceiptPrintsTheDeviceSignatureAndQrCode(string device, bool a4)
+        [InlineData("1", false, 1)]
+        [InlineData("A4", true, 13)]
+        public void FiscalReceiptPrintsTheDeviceSignatureAndQrCode(string device, bool a4, int items)
         {
             Db.Exec("DELETE FROM tbl_products");
             Db.Exec("DELETE FROM tbl_TempPOS");
@@ -218,8 +227,11 @@ namespace zallelio.Tests
                 var retail = OpenFromMenu("zeroitGlassButton1");
                 Assert.Equal("     Aπόδειξη", Ui.Find<Button>(retail, "button4").Text);
                 Assert.Equal("2", Ui.Find<Label>(retail, "label17").Text);
-                Ui.Find<TextBox>(retail, "txtBarcode").Text = "5201234567890";
-                Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(retail, "button20")));
+                for (int i = 0; i < items; i++)
+                {
+                    Ui.Find<TextBox>(retail, "txtBarcode").Text = "5201234567890";
+                    Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(retail, "button20")));
+                }
 
                 watcher.Start();
                 var seen = Ui.Answering(DialogResult.OK, () => Ui.Click(retail, "button4"));
@@ -244,7 +256,9 @@ namespace zallelio.Tests
                     return pdf != null;
                 }, 10000), "no receipt PDF carries the device's signature " + answer[2]);
                 Assert.Contains("AΡ.ΠΑΡ/ΚΟΥ: 2", text);
-                Assert.Contains("Φέτα 400g", text);
+                // The lines of a long A4 receipt go on to a second page.
+                Assert.Equal(items, System.Text.RegularExpressions.Regex.Matches(text, "Φέτα 400g").Count);
+                Assert.Matches(@"Pages:\s+" + (items > 1 ? 2 : 1) + @"\s", Run("pdfinfo", "\"" + pdf + "\""));
                 Assert.Contains(answer[3], text);
                 Assert.Equal(a4, text.Contains("Τρόπος Πληρωμής : ΜΕΤΡΗΤΑ"));
                 Assert.Equal(answer[8], PdfQrCode(pdf));

@@ -195,6 +195,11 @@ namespace zallelio.Tests
             Assert.True(extras.Visible);
             Assert.Equal(new object[] { "Ζάχαρη", "Παγωτό" }, extras.Rows.Cast<DataGridViewRow>().Where(x => !x.IsNewRow).Select(x => x.Cells[0].Value));
 
+            // Scrolling the extras sideways leaves their vertical scrollbar where it is.
+            typeof(DataGridView).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(extras, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, 0, 500, ScrollOrientation.HorizontalScroll) });
+            Assert.Equal(0, Ui.Find<VScrollBar>(r, "vScrollBar1").Value);
+
             Ui.Click(r, "button23");
             CellClick(extras, 0);
             Assert.Equal(new[] { "Φραπέ 1.00 x 2.50", "-> ΧΩΡΙΣ Ζάχαρη 1.00 x 0.00" }, Lines(r));
@@ -223,6 +228,8 @@ namespace zallelio.Tests
             Type(r, "txtProductName", "Πίτα");
             Type(r, "txtPrice", "0.50");
             Type(r, "txtTaxRate", "13.00");
+            Type(r, "txtQuantity", "");
+            Assert.Equal(new[] { "|ΛΑΘΟΣ ΤΙΜΗ" }, Ui.Answering(DialogResult.OK, () => Ui.Click(r, "button20")));
             Type(r, "txtQuantity", "2");
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(r, "button20")));
             Assert.Equal(new[] { "Εσπρέσο διπλό 1.00 x 2.20", "Εσπρέσο διπλό 1.00 x 2.20", "Πίτα 2.00 x 0.50" }, Lines(r));
@@ -252,6 +259,9 @@ namespace zallelio.Tests
             Ui.Click(r, "button7");
             Assert.Equal("Σουβλάκι", Text(r, "txtProductName"));
 
+            // The selected line goes, with its own amount, whatever the entry boxes hold.
+            Type(r, "txtQuantity", "3");
+            Type(r, "txtPrice", "");
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(r, "button5")));
             Assert.Equal(new[] { "Φραπέ 1.00 x 2.50", "Φραπέ 1.00 x 2.50" }, Lines(r));
             Assert.Equal("5.00", Text(r, "txtSubtotal"));
@@ -264,6 +274,10 @@ namespace zallelio.Tests
             Assert.Empty(Lines(r));
             Assert.Equal("0.00", Text(r, "txtTotal"));
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM tbl_TempPOS")));
+            // An empty sale has no first or last line to go to.
+            Ui.Click(r, "button9");
+            Ui.Click(r, "button8");
+            Assert.Empty(Lines(r));
         }
 
         [Fact]
@@ -284,6 +298,9 @@ namespace zallelio.Tests
             Assert.Equal("20.00", Text(r, "textBox27"));
             Assert.Equal("12.00", Text(r, "textBox28"));
             Assert.Equal("ΜΕΤΡΗΤΑ", Text(r, "comboBox2"));
+            // A lone minus is no amount paid.
+            Type(r, "textBox27", "-");
+            Assert.Equal("0.00", Text(r, "textBox27"));
 
             Ui.Find<ComboBox>(r, "comboBox2").SelectedItem = "ΜΕΡΙΚΗ ΠΛΗΡΩΜΗ";
             Assert.True(Ui.Find<TextBox>(r, "textBox1").Visible);
@@ -334,15 +351,16 @@ namespace zallelio.Tests
             Assert.Equal(Phone, Text(r, "label22"));
             Press(r, "Σουβλάκι");
             Press(r, "Φραπέ");
-            Type(r, "txtProductName", "Πίτα");
+            // A short line with the heading mark "  -" prints as a heading on the slips.
+            Type(r, "txtProductName", "Πίτα  -");
             Type(r, "txtPrice", "0.50");
             Type(r, "txtTaxRate", "13.00");
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(r, "button20")));
-            Assert.Equal(new[] { "Σουβλάκι 1.00 x 3.10", "Φραπέ 1.00 x 2.50", "Πίτα 1.00 x 0.50" }, Lines(r));
+            Assert.Equal(new[] { "Σουβλάκι 1.00 x 3.10", "Φραπέ 1.00 x 2.50", "Πίτα  - 1.00 x 0.50" }, Lines(r));
 
             var before = Pdfs();
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(r, "button17")));
-            Assert.Equal(new object[] { "Σουβλάκι", "Φραπέ", "Πίτα" }, Db.Query("SELECT Είδη FROM tbl_Orders WHERE Τηλέφωνο = @p0 ORDER BY id", Phone).Rows.Cast<DataRow>().Select(x => x[0]));
+            Assert.Equal(new object[] { "Σουβλάκι", "Φραπέ", "Πίτα  -" }, Db.Query("SELECT Είδη FROM tbl_Orders WHERE Τηλέφωνο = @p0 ORDER BY id", Phone).Rows.Cast<DataRow>().Select(x => x[0]));
             Assert.Equal(6.10m, Db.Scalar("SELECT MAX(Σύνολο) FROM tbl_Orders"));
             Assert.Equal("Ερμού 5", Db.Scalar("SELECT Διεύθυνση FROM tbl_CustOrders WHERE Τηλέφωνο = @p0", Phone));
             foreach (var queue in new[] { "Printer1", "Printer2", "Printer3", "Printer4" })
@@ -371,7 +389,7 @@ namespace zallelio.Tests
             Assert.Equal(Delivery, Text(r, "label45"));
             Assert.Equal(Phone, Text(r, "label22"));
             Assert.Equal("Ιωάννου", Text(r, "button18"));
-            Assert.Equal(new[] { "Σουβλάκι 1.00 x 3.10", "Φραπέ 1.00 x 2.50", "Πίτα 1.00 x 0.50" }, Lines(r));
+            Assert.Equal(new[] { "Σουβλάκι 1.00 x 3.10", "Φραπέ 1.00 x 2.50", "Πίτα  - 1.00 x 0.50" }, Lines(r));
             Assert.Equal("6.10", Text(r, "txtTotal"));
         }
 
