@@ -90,7 +90,7 @@ CREATE TABLE [dbo].[tbl_Mon_Metr] (
 );
 GO
 
--- customers (also spelt tbl_Customers in POS_Invoice.9.cs); Υπόλοιπο takes part in Υπόλοιπο +/- @q arithmetic
+-- customers (also spelt tbl_Customers in POS_Invoice.Issue.cs); Υπόλοιπο takes part in Υπόλοιπο +/- @q arithmetic
 CREATE TABLE [dbo].[tbl_customers] (
     [Κωδικός_Πελάτη]  INT             IDENTITY (1, 1) NOT NULL,
     [Επώνυμο]         NVARCHAR (MAX)  NULL,
