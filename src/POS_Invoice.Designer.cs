@@ -1820,7 +1820,7 @@ namespace zallelio.UI
             this.button4.TabIndex = 134;
             this.button4.Text = "ΕΚΔΟΣΗ (F12)";
             this.button4.UseVisualStyleBackColor = false;
-            this.button4.Click += new System.EventHandler(this.button9_Click);
+            this.button4.Click += new System.EventHandler(this.Button4_Click);
             // 
             // button15
             // 

@@ -23,7 +23,7 @@ namespace zallelio.UI
             // screen and then closes this one.
             if (e.KeyCode == Keys.F12)
             {
-                button9_Click(sender, e);
+                Button4_Click(sender, e);
             }
 
             if (e.KeyCode == Keys.Escape)
@@ -34,8 +34,8 @@ namespace zallelio.UI
 
             if (e.KeyCode == Keys.F5)
             {
-                Retail Invoices = new Retail();
-                Invoices.Show();
+                Retail retail = new Retail();
+                retail.Show();
                 this.Close();
             }
 
@@ -484,8 +484,8 @@ namespace zallelio.UI
             {
                 try
                 {
-                    Int32 taxm = Convert.ToInt32(txtEkptPerCent.Text);
-                    if (taxm > 100)
+                    Int32 discount = Convert.ToInt32(txtEkptPerCent.Text);
+                    if (discount > 100)
                     {
                         MessageBox.Show("Bάλτε μια Έκπτωση μικρότερη του 100..!!", "Μη Έγκυρη Έκπτωση..", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         txtEkptPerCent.Text = "0";
@@ -511,9 +511,9 @@ namespace zallelio.UI
             {
                 try
                 {
-                    double taxm = Convert.ToDouble(txtEkptEuro.Text);
-                    double taxl = Convert.ToDouble(txtPrice.Text);
-                    if (taxm > taxl)
+                    double discount = Convert.ToDouble(txtEkptEuro.Text);
+                    double price = Convert.ToDouble(txtPrice.Text);
+                    if (discount > price)
                     {
                         MessageBox.Show("Bάλτε μια έγκυρη Έκπτωση...!!", "Μη Έγκυρη Έκπτωση..", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // Resetting to "0.00" triggers this handler again. That value passes
@@ -693,14 +693,14 @@ namespace zallelio.UI
             int dr = dataGridView1.Rows.Count;
             for (int i = 0; i < dr - 1; i++)
             {
-                String description = dataGridView1.Rows[i].Cells[8].Value.ToString();
-                String sim = dataGridView1.Rows[i].Cells[2].Value.ToString();
-                String discount = dataGridView1.Rows[i].Cells[7].Value.ToString();
+                String qty = dataGridView1.Rows[i].Cells[8].Value.ToString();
+                String price = dataGridView1.Rows[i].Cells[2].Value.ToString();
+                String netValue = dataGridView1.Rows[i].Cells[7].Value.ToString();
                 String name = dataGridView1.Rows[i].Cells[1].Value.ToString();
-                String sum2 = dataGridView1.Rows[i].Cells[3].Value.ToString();
-                String tax = dataGridView1.Rows[i].Cells[4].Value.ToString();
-                String price = dataGridView1.Rows[i].Cells[5].Value.ToString();
-                String quant = dataGridView1.Rows[i].Cells[6].Value.ToString();
+                String vat = dataGridView1.Rows[i].Cells[3].Value.ToString();
+                String unit = dataGridView1.Rows[i].Cells[4].Value.ToString();
+                String discount = dataGridView1.Rows[i].Cells[5].Value.ToString();
+                String discountValue = dataGridView1.Rows[i].Cells[6].Value.ToString();
                 String id = dataGridView1.Rows[i].Cells[0].Value.ToString();
                 // A name containing "  -" is printed as a heading line on its own. It is cut to at
                 // most 45 characters and set in larger Courier, and it advances fontHeight + 5.
@@ -721,9 +721,9 @@ namespace zallelio.UI
 
 
 
-                    // Column order on paper is id, name, VAT, description, unit, price, quantity,
-                    // discount, line total. This differs from the cell order in the grid.
-                    graphics.DrawString("                    " + id + "               " + nm + "        " + tax + "         " + description + "           " + sim + "   " + price + "            " + quant + "            " + discount + "      " + sum2, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), left, top + offset);
+                    // Column order on paper is code, name, unit, quantity, price, discount %,
+                    // discount amount, value after discount, VAT. This differs from the cell order in the grid.
+                    graphics.DrawString("                    " + id + "               " + nm + "        " + unit + "         " + qty + "           " + price + "   " + discount + "            " + discountValue + "            " + netValue + "      " + vat, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), left, top + offset);
                     offset = offset + (int)fontHeight - 6; //make the spacing consistent
 
 

@@ -14,7 +14,7 @@ namespace zallelio.UI
     // this is POS invoice as main sales facility
     public partial class POS_Invoice : Form
     {
-        private async void button9_Click(object sender, EventArgs e)
+        private async void Button4_Click(object sender, EventArgs e)
 
         {
             // Stops before any totals or database work when no customer has been chosen, whether
@@ -77,7 +77,7 @@ namespace zallelio.UI
                     // Seeds the label with "0.00" so that a customer with no row in tbl_customers
                     // still gives a value the decimal.Parse calls further down can read.
                     lblproigypol.Text = "0.00";
-                    string E = lblafm.Text;
+                    string afm = lblafm.Text;
                     SqlConnection conn = new SqlConnection(myconnstrng);
                     DataTable dt = new DataTable();
                     try
@@ -87,7 +87,7 @@ namespace zallelio.UI
                         // UPDATEs below use.
                         String query11 = "SELECT Υπόλοιπο FROM tbl_customers WHERE ΑΦΜ =@afm";
                         SqlCommand cmd3 = new SqlCommand(query11, conn);
-                        cmd3.Parameters.AddWithValue("@afm", E);
+                        cmd3.Parameters.AddWithValue("@afm", afm);
 
                         SqlDataAdapter sda1 = new SqlDataAdapter(cmd3);
                         sda1.Fill(dt);
@@ -234,8 +234,7 @@ namespace zallelio.UI
                         }
                         else
                         {
-                            int i = 0;
-                            txtTax.Text = dataGridView1.Rows[i].Cells[2].Value.ToString();
+                            txtTax.Text = dataGridView1.Rows[0].Cells[2].Value.ToString();
                         }
 
                         // The file is opened in Append mode and written with the Greek code page
@@ -301,8 +300,8 @@ namespace zallelio.UI
 
                         }
 
-                        bool invxyn = akdal.Insert(ak);
-                        if (invxyn == true)
+                        bool isSuccess = akdal.Insert(ak);
+                        if (isSuccess == true)
                         {
                         }
                         else
@@ -460,8 +459,7 @@ namespace zallelio.UI
                         }
                         else
                         {
-                            int i = 0;
-                            txtTax.Text = dataGridView1.Rows[i].Cells[2].Value.ToString();
+                            txtTax.Text = dataGridView1.Rows[0].Cells[2].Value.ToString();
                         }
 
                         InvoiceBLL inv = new InvoiceBLL();
@@ -888,10 +886,10 @@ namespace zallelio.UI
                                 // the stored balance here, the balance update above having left it.
                                 if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                                 {
-                                    decimal s1um = decimal.Parse(lblproigypol.Text);
+                                    decimal sum1 = decimal.Parse(lblproigypol.Text);
                                     decimal kv1 = decimal.Parse(txtTotal.Text);
-                                    decimal n1eo = s1um + kv1;
-                                    lblneoypol.Text = n1eo.ToString("0.00");
+                                    decimal neo1 = sum1 + kv1;
+                                    lblneoypol.Text = neo1.ToString("0.00");
 
                                     SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                     sqlCon22.Open();
@@ -1222,8 +1220,7 @@ namespace zallelio.UI
                         }
                         else
                         {
-                            int i = 0;
-                            txtTax.Text = dataGridView1.Rows[i].Cells[2].Value.ToString();
+                            txtTax.Text = dataGridView1.Rows[0].Cells[2].Value.ToString();
                         }
 
 
@@ -1253,10 +1250,10 @@ namespace zallelio.UI
                             // added to the stored balance. For example, 50.00 + 30.00 gives 80.00.
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
 
 
                                 SqlConnection sqlCon2 = new SqlConnection(myconnstrng);
@@ -1360,10 +1357,10 @@ namespace zallelio.UI
 
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
 
 
                                 SqlConnection sqlCon2 = new SqlConnection(myconnstrng);
@@ -1449,10 +1446,10 @@ namespace zallelio.UI
                             // stored balance. For example, 80.00 − 30.00 gives 50.00.
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um - kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 - kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
 
@@ -1485,10 +1482,10 @@ namespace zallelio.UI
                             lblneoypol.Text = neo.ToString("0.00");
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um - kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 - kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
 
@@ -1539,10 +1536,10 @@ namespace zallelio.UI
                             lblneoypol.Text = neo.ToString("0.00");
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um - kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 - kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
 
@@ -1600,10 +1597,10 @@ namespace zallelio.UI
                             lblneoypol.Text = neo.ToString("0.00");
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um - kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 - kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
 
@@ -1658,10 +1655,10 @@ namespace zallelio.UI
 
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
 
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
@@ -1708,10 +1705,10 @@ namespace zallelio.UI
                             sqlCon19.Close();
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
 
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
@@ -1834,10 +1831,10 @@ namespace zallelio.UI
                             }
                             // A pro-forma offer never changes the stored balance. The label is set
                             // to the previous balance.
-                            decimal s1um = decimal.Parse(lblproigypol.Text);
+                            decimal sum1 = decimal.Parse(lblproigypol.Text);
                             decimal kv1 = decimal.Parse(txtTotal.Text);
-                            decimal n1eo = s1um + 0;
-                            lblneoypol.Text = n1eo.ToString("0.00");
+                            decimal neo1 = sum1 + 0;
+                            lblneoypol.Text = neo1.ToString("0.00");
                         }
 
 
@@ -2096,10 +2093,9 @@ namespace zallelio.UI
                         }
                         else
                         {
-                            int i = 0;
                             // The tax box takes the VAT from column 3 of the first row, following
                             // this mode's layout.
-                            txtTax.Text = dataGridView1.Rows[i].Cells[3].Value.ToString();
+                            txtTax.Text = dataGridView1.Rows[0].Cells[3].Value.ToString();
                         }
 
                         if (comboBox4.Text == "Τιμολόγιο Πώλησης-Δελτίο Αποστολής")
@@ -2144,10 +2140,10 @@ namespace zallelio.UI
 
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
 
 
                                 SqlConnection sqlCon2 = new SqlConnection(myconnstrng);
@@ -2186,10 +2182,10 @@ namespace zallelio.UI
 
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
 
 
                                 SqlConnection sqlCon2 = new SqlConnection(myconnstrng);
@@ -2243,10 +2239,10 @@ namespace zallelio.UI
 
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
 
 
                                 SqlConnection sqlCon2 = new SqlConnection(myconnstrng);
@@ -2306,10 +2302,10 @@ namespace zallelio.UI
 
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um - kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 - kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
 
@@ -3257,10 +3253,10 @@ namespace zallelio.UI
                             lblneoypol.Text = neo.ToString("0.00");
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + 0;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + 0;
+                                lblneoypol.Text = neo1.ToString("0.00");
                             }
                         }
 
@@ -3282,10 +3278,10 @@ namespace zallelio.UI
                             lblneoypol.Text = neo.ToString("0.00");
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um - kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 - kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
 
@@ -3335,10 +3331,10 @@ namespace zallelio.UI
                             lblneoypol.Text = neo.ToString("0.00");
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um - kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 - kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
 
@@ -3396,10 +3392,10 @@ namespace zallelio.UI
                             lblneoypol.Text = neo.ToString("0.00");
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um - kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 - kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
 
@@ -3453,10 +3449,10 @@ namespace zallelio.UI
 
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
 
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
@@ -3503,10 +3499,10 @@ namespace zallelio.UI
                             sqlCon19.Close();
                             if (comboBox2.Text == "ΕΠΙ ΠΙΣΤΩΣΕΙ")
                             {
-                                decimal s1um = decimal.Parse(lblproigypol.Text);
+                                decimal sum1 = decimal.Parse(lblproigypol.Text);
                                 decimal kv1 = decimal.Parse(txtTotal.Text);
-                                decimal n1eo = s1um + kv1;
-                                lblneoypol.Text = n1eo.ToString("0.00");
+                                decimal neo1 = sum1 + kv1;
+                                lblneoypol.Text = neo1.ToString("0.00");
 
                                 SqlConnection sqlCon22 = new SqlConnection(myconnstrng);
                                 sqlCon22.Open();
@@ -3542,8 +3538,8 @@ namespace zallelio.UI
                             }
                             decimal sum = decimal.Parse(lblproigypol.Text);
                             decimal kv1 = decimal.Parse(txtTotal.Text);
-                            decimal n1eo = sum + 0;
-                            lblneoypol.Text = n1eo.ToString("0.00");
+                            decimal neo1 = sum + 0;
+                            lblneoypol.Text = neo1.ToString("0.00");
                         }
 
 
