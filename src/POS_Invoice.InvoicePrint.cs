@@ -64,8 +64,8 @@ namespace zallelio.UI
 
 
             Graphics g = ev.Graphics;
-            Font arialFont = new Font("Courier New", 12);
-            float fontheight = arialFont.GetHeight();
+            Font printFont = new Font("Courier New", 12);
+            float fontheight = printFont.GetHeight();
             int startx = 10;
             int starty = 10;
             int offset = 40;
@@ -108,23 +108,23 @@ namespace zallelio.UI
             // The customer fields on the left and the transport fields on the right share one
             // offset, so each pair prints on the same line. Advance offset only after both are
             // drawn.
-            g.DrawString("          Επωνυμία:   " + button2.Text.PadRight(35, ' '), new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("          Επωνυμία:   " + button2.Text.PadRight(35, ' '), new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Σκοπός Διακίνησης: " + label23.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
-            g.DrawString("          Επάγγελμα: " + lblepaggelma.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("          Επάγγελμα: " + lblepaggelma.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Τόπος Φόρτωσης: " + button16.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
-            g.DrawString("          Διεύθυνση:  " + lbldieythinsi.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("          Διεύθυνση:  " + lbldieythinsi.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Τόπος Προορισμού: " + button14.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
-            g.DrawString("          Α.Φ.Μ.:        " + lblafm.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("          Α.Φ.Μ.:        " + lblafm.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Αριθμός Αυτοκ/του: " + textBox2.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
-            g.DrawString("          ΔΟΥ:           " + lbldoy.Text + "  Τηλ." + lbltilefono.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("          ΔΟΥ:           " + lbldoy.Text + "  Τηλ." + lbltilefono.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Τρόπος Πληρωμής: " + comboBox2.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
@@ -146,17 +146,17 @@ namespace zallelio.UI
                     ev.HasMorePages = true;
                     return;
                 }
-                // Cell indexes follow a fixed column order: 0 id, 1 name, 2 price, 3 qty, 4
-                // discount, 5 discount value, 6 line total, 7 VAT value, 8 VAT. Calling ToString
-                // on a null cell Value throws NullReferenceException.
-                string Vat = dataGridView1.Rows[idx].Cells[8].Value.ToString();
+                // Cell indexes follow the A4+ column order: 0 code, 1 name, 2 price, 3 VAT, 4
+                // unit, 5 discount %, 6 discount amount, 7 value after discount, 8 quantity.
+                // Calling ToString on a null cell Value throws NullReferenceException.
+                string QTY = dataGridView1.Rows[idx].Cells[8].Value.ToString();
                 string Price = dataGridView1.Rows[idx].Cells[2].Value.ToString();
-                string Vatvalue = dataGridView1.Rows[idx].Cells[7].Value.ToString();
+                string NetValue = dataGridView1.Rows[idx].Cells[7].Value.ToString();
                 string ProductName = dataGridView1.Rows[idx].Cells[1].Value.ToString();
-                string QTY = dataGridView1.Rows[idx].Cells[3].Value.ToString();
-                string Discount = dataGridView1.Rows[idx].Cells[4].Value.ToString();
-                string Discountvalue = dataGridView1.Rows[idx].Cells[5].Value.ToString();
-                string LineTotal = dataGridView1.Rows[idx].Cells[6].Value.ToString();
+                string Vat = dataGridView1.Rows[idx].Cells[3].Value.ToString();
+                string Unit = dataGridView1.Rows[idx].Cells[4].Value.ToString();
+                string Discount = dataGridView1.Rows[idx].Cells[5].Value.ToString();
+                string Discountvalue = dataGridView1.Rows[idx].Cells[6].Value.ToString();
                 string DESID = dataGridView1.Rows[idx].Cells[0].Value.ToString();
 
                 // A name containing two spaces and a dash is printed as a bold heading line, cut
@@ -181,10 +181,10 @@ namespace zallelio.UI
                     // All four parts of an item row are drawn at the same y, with horizontal
                     // position set by space padding. Changing one pad count can make columns
                     // collide.
-                    g.DrawString("".PadRight(9) + DESID, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), 10, 10 + offset);
-                    g.DrawString("".PadRight(32) + ProductName2, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), 10, 10 + offset);
-                    g.DrawString("".PadRight(108) + Discount + "       " + Vat, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), 10, 10 + offset);
-                    g.DrawString("".PadRight(139) + Price + "     " + Discountvalue + "          " + LineTotal + "         " + Vatvalue + "         " + QTY, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), 10, 10 + offset);
+                    g.DrawString("".PadRight(9) + DESID, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), startx, starty + offset);
+                    g.DrawString("".PadRight(32) + ProductName2, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), startx, starty + offset);
+                    g.DrawString("".PadRight(108) + Unit + "       " + QTY, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), startx, starty + offset);
+                    g.DrawString("".PadRight(139) + Price + "     " + Discount + "          " + Discountvalue + "         " + NetValue + "         " + Vat, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), startx, starty + offset);
                     // Normal rows advance by fontheight - 5. The Courier height is used even
                     // though rows are drawn in 9 pt Arial.
                     offset = offset + (int)fontheight - 5;
@@ -285,8 +285,8 @@ namespace zallelio.UI
             float _newy = 0;
 
             Graphics g = ev.Graphics;
-            Font arialFont = new Font("Courier New", 12);
-            float fontheight = arialFont.GetHeight();
+            Font printFont = new Font("Courier New", 12);
+            float fontheight = printFont.GetHeight();
             int startx = 10;
             int starty = 10;
             int offset = 40;
@@ -322,23 +322,23 @@ namespace zallelio.UI
             g.DrawString("      Κωδικός/ID:                                                                                                  Σχετικά Παραστατικά/Relevant Inv: " + lblsxetikaparastatika.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
-            g.DrawString("      Επωνυμία/Company:   " + button2.Text.PadRight(35, ' '), new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("      Επωνυμία/Company:   " + button2.Text.PadRight(35, ' '), new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Σκοπός Διακίνησης/Trackin Purp.: " + label23.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
-            g.DrawString("      Επάγγελμα/Profession: " + lblepaggelma.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("      Επάγγελμα/Profession: " + lblepaggelma.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Τόπος Φόρτωσης/Load.Place: " + button16.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
-            g.DrawString("      Διεύθυνση/Address:  " + lbldieythinsi.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("      Διεύθυνση/Address:  " + lbldieythinsi.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Τόπος Προορισμού/Dest.Place: " + button14.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
-            g.DrawString("      Α.Φ.Μ./Vat:        " + lblafm.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("      Α.Φ.Μ./Vat:        " + lblafm.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Αριθμός Αυτοκ/του: " + textBox2.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
-            g.DrawString("      ΔΟΥ/Tax Point:           " + lbldoy.Text + "  Τηλ./Tel." + lbltilefono.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), 10, 10 + offset);
+            g.DrawString("      ΔΟΥ/Tax Point:           " + lbldoy.Text + "  Τηλ./Tel." + lbltilefono.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             g.DrawString("".PadRight(120) + "Τρόπος Πληρωμής: " + comboBox2.Text, new Font("Arial", 9, FontStyle.Bold), new SolidBrush(Color.Black), startx, starty + offset);
             offset += 15;
 
@@ -359,14 +359,14 @@ namespace zallelio.UI
                     ev.HasMorePages = true;
                     return;
                 }
-                string Vat = dataGridView1.Rows[idx].Cells[8].Value.ToString();
+                string QTY = dataGridView1.Rows[idx].Cells[8].Value.ToString();
                 string Price = dataGridView1.Rows[idx].Cells[2].Value.ToString();
-                string Vatvalue = dataGridView1.Rows[idx].Cells[7].Value.ToString();
+                string NetValue = dataGridView1.Rows[idx].Cells[7].Value.ToString();
                 string ProductName = dataGridView1.Rows[idx].Cells[1].Value.ToString();
-                string QTY = dataGridView1.Rows[idx].Cells[3].Value.ToString();
-                string Discount = dataGridView1.Rows[idx].Cells[4].Value.ToString();
-                string Discountvalue = dataGridView1.Rows[idx].Cells[5].Value.ToString();
-                string LineTotal = dataGridView1.Rows[idx].Cells[6].Value.ToString();
+                string Vat = dataGridView1.Rows[idx].Cells[3].Value.ToString();
+                string Unit = dataGridView1.Rows[idx].Cells[4].Value.ToString();
+                string Discount = dataGridView1.Rows[idx].Cells[5].Value.ToString();
+                string Discountvalue = dataGridView1.Rows[idx].Cells[6].Value.ToString();
                 string DESID = dataGridView1.Rows[idx].Cells[0].Value.ToString();
 
                 if (ProductName.Contains("  -"))
@@ -381,13 +381,13 @@ namespace zallelio.UI
                     string ProductName2 = dataGridView1.Rows[idx].Cells[1].Value.ToString().Substring(0, dataGridView1.Rows[idx].Cells[1].Value.ToString().Length);
                     string SN = dataGridView1.Rows[idx].Cells[2].Value.ToString().Substring(dataGridView1.Rows[idx].Cells[2].Value.ToString().Length);
 
-                    g.DrawString("".PadRight(9) + DESID, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), 10, 10 + offset);
+                    g.DrawString("".PadRight(9) + DESID, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), startx, starty + offset);
                     // Pads differ slightly from pd_Invoice (31 and 137 here, 32 and 139 there)
                     // because of the longer bilingual captions. The two layouts must be adjusted
                     // separately.
-                    g.DrawString("".PadRight(31) + ProductName2, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), 10, 10 + offset);
-                    g.DrawString("".PadRight(108) + Discount + "       " + Vat, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), 10, 10 + offset);
-                    g.DrawString("".PadRight(137) + Price + "     " + Discountvalue + "          " + LineTotal + "         " + Vatvalue + "           " + QTY, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), 10, 10 + offset);
+                    g.DrawString("".PadRight(31) + ProductName2, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), startx, starty + offset);
+                    g.DrawString("".PadRight(108) + Unit + "       " + QTY, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), startx, starty + offset);
+                    g.DrawString("".PadRight(137) + Price + "     " + Discount + "          " + Discountvalue + "         " + NetValue + "           " + Vat, new Font("Arial", 9, FontStyle.Regular), new SolidBrush(Color.Black), startx, starty + offset);
                     offset = offset + (int)fontheight - 5;
                 }
             }

@@ -119,28 +119,28 @@ namespace zallelio.UI
             {
                 // Cells 0 to 4 of every printed row must hold values. A null in any of them throws
                 // a NullReferenceException, which aborts the print page.
-                string id = dataGridView1.Rows[i].Cells[4].Value.ToString();
+                string qty = dataGridView1.Rows[i].Cells[4].Value.ToString();
 
-                string value = dataGridView1.Rows[i].Cells[1].Value.ToString();
-                string id1 = dataGridView1.Rows[i].Cells[0].Value.ToString();
+                string price = dataGridView1.Rows[i].Cells[1].Value.ToString();
+                string description = dataGridView1.Rows[i].Cells[0].Value.ToString();
                 string phpa = dataGridView1.Rows[i].Cells[2].Value.ToString();
                 // Rows whose text contains two spaces and a dash are printed as a single line in
                 // Courier, cut to at most 24 characters, with no price line.
-                if (id1.Contains("  -"))
+                if (description.Contains("  -"))
                 {
-                    string id3 = id1.Substring(0, Math.Min(24, id1.Length));
-                    g.DrawString(id3, new Font("Courier New", 12, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + offsetY);
+                    string shortDescription = description.Substring(0, Math.Min(24, description.Length));
+                    g.DrawString(shortDescription, new Font("Courier New", 12, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + offsetY);
                     offsetY = offsetY + (int)fontHeight + 5;
                 }
                 else
                 {
-                    g.DrawString(id1, new Font("Arial", 10, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + offsetY);
+                    g.DrawString(description, new Font("Arial", 10, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + offsetY);
                     offsetY += (int)fontHeight;
 
                     // Detail line under each item, in the form "* <cell3>:<cell4>  x  Τιμή:
                     // <price>  |  ΦΠΑ: <vat>%", drawn in blue italics. Cells 3 and 4 are printed
                     // in that order before the price.
-                    g.DrawString("* "+dataGridView1.Rows[i].Cells[3].Value.ToString() + ":" + id + "  x  Τιμή: " + value + "  |  ΦΠΑ: " + phpa + "%", new Font("Arial", 9, System.Drawing.FontStyle.Italic), new SolidBrush(Color.Blue), startX, startY + offsetY);
+                    g.DrawString("* "+dataGridView1.Rows[i].Cells[3].Value.ToString() + ":" + qty + "  x  Τιμή: " + price + "  |  ΦΠΑ: " + phpa + "%", new Font("Arial", 9, System.Drawing.FontStyle.Italic), new SolidBrush(Color.Blue), startX, startY + offsetY);
                     offsetY = offsetY + (int)fontHeight + 1;
                 }
             }
