@@ -80,7 +80,7 @@ namespace zallelio.UI
                 else
                 {
 
-                    string vivn = lblafm.Text;
+                    string afm = lblafm.Text;
                     SqlConnection sql1 = new SqlConnection(myconnstrng);
                     DataTable dt1 = new DataTable();
                     try
@@ -88,7 +88,7 @@ namespace zallelio.UI
                         sql1.Open();
                         string query28 = "SELECT Τρόπος_Πληρωμής FROM tbl_customers WHERE ΑΦΜ = @afm";
                         SqlCommand cmd28 = new SqlCommand(query28, sql1);
-                        cmd28.Parameters.AddWithValue("@afm", vivn);
+                        cmd28.Parameters.AddWithValue("@afm", afm);
                         SqlDataAdapter da28 = new SqlDataAdapter(cmd28); da28.Fill(dt1);
                         SqlDataReader reader28 = cmd28.ExecuteReader();
                         while (reader28.Read())
@@ -115,7 +115,7 @@ namespace zallelio.UI
                     string tax = txtTaxRate.Text;
                     string tmima = comboBox3.Text;
                     string monad1 = comboBox1.Text;
-                    string a9 = lblkwdikos.Text;
+                    string kwdikos = lblkwdikos.Text;
 
 
 
@@ -211,7 +211,7 @@ namespace zallelio.UI
                             //ADD INFORMATION IN DATAGRIDVIEW
 
 
-                            dataGridView.Rows.Add(a9, descr, prc, tax, monad1, ekptp.ToString("0.00"), ekpt.ToString("0.00"), newt2.ToString("0.00"), qty1, pert);
+                            dataGridView.Rows.Add(kwdikos, descr, prc, tax, monad1, ekptp.ToString("0.00"), ekpt.ToString("0.00"), newt2.ToString("0.00"), qty1, pert);
 
 
 
@@ -389,7 +389,7 @@ namespace zallelio.UI
             }
             else
             {
-                string vivn = lblafm.Text;
+                string afm = lblafm.Text;
                 SqlConnection sql1 = new SqlConnection(myconnstrng);
                 DataTable dt1 = new DataTable();
                 try
@@ -400,7 +400,7 @@ namespace zallelio.UI
                     // current text.
                     string query28 = "SELECT Τρόπος_Πληρωμής FROM tbl_customers WHERE ΑΦΜ = @afm";
                     SqlCommand cmd28 = new SqlCommand(query28, sql1);
-                    cmd28.Parameters.AddWithValue("@afm", vivn);
+                    cmd28.Parameters.AddWithValue("@afm", afm);
                     SqlDataAdapter da28 = new SqlDataAdapter(cmd28); da28.Fill(dt1);
                     SqlDataReader reader28 = cmd28.ExecuteReader();
                     while (reader28.Read())
@@ -443,7 +443,7 @@ namespace zallelio.UI
                 string tax = txtTaxRate.Text;
                 string tmima = comboBox3.Text;
                 string monad1 = comboBox1.Text;
-                string a9 = lblkwdikos.Text;
+                string kwdikos = lblkwdikos.Text;
 
 
 
@@ -518,7 +518,7 @@ namespace zallelio.UI
                         //ADD INFORMATION IN DATAGRIDVIEW
 
 
-                        dataGridView.Rows.Add(a9, descr, prc, tax, monad1, ekptp.ToString("0.00"), ekpt.ToString("0.00"), newt2.ToString("0.00"), qty1, pert);
+                        dataGridView.Rows.Add(kwdikos, descr, prc, tax, monad1, ekptp.ToString("0.00"), ekpt.ToString("0.00"), newt2.ToString("0.00"), qty1, pert);
 
 
 
@@ -646,23 +646,23 @@ namespace zallelio.UI
 
             decimal number6 = decimal.Parse(txt6.Text);
 
-            decimal number9 = decimal.Parse(txt13.Text);
+            decimal number13 = decimal.Parse(txt13.Text);
 
-            decimal number17 = decimal.Parse(txt24.Text);
+            decimal number24 = decimal.Parse(txt24.Text);
 
 
             decimal number0 = decimal.Parse(txt0.Text);
 
             // textBox19 is the VAT total: the sum of the four per-rate VAT boxes. For example,
             // 1.20 + 0.00 + 6.00 + 0.00 gives 7.20.
-            decimal part6 = number6 + number9 + number17 + number0;
-            textBox19.Text = part6.ToString("0.00");
+            decimal taxesTotal = number6 + number13 + number24 + number0;
+            textBox19.Text = taxesTotal.ToString("0.00");
 
 
             decimal ola1 = decimal.Parse(txtTotal.Text);
 
             // The VAT total is added on top of the previous grand total.
-            decimal ola2 = ola1 + part6;
+            decimal ola2 = ola1 + taxesTotal;
 
             txtTotal.Text = ola2.ToString("0.00");
 

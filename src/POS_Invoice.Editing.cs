@@ -317,13 +317,13 @@ namespace zallelio.UI
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
                 var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
-                var ff1 = Convert.ToDecimal(txtTaxRate.Text);
+                var SYNTELESTIS = Convert.ToDecimal(txtTaxRate.Text);
                 // Line VAT is net (less the line's discount %) times rate over 100. For example,
                 // price 10.00, quantity 2 and rate 24 give 20.00 * 24 / 100 = 4.80.
-                var ff = (GINOMENO * ff1) / 100;
-                var ddf = Convert.ToDecimal(txt6.Text);
-                var dfd = ddf - ff;
-                txt6.Text = dfd.ToString("0.00");
+                var FPA = (GINOMENO * SYNTELESTIS) / 100;
+                var SYNOLO_FPA = Convert.ToDecimal(txt6.Text);
+                var NEO_SYNOLO_FPA = SYNOLO_FPA - FPA;
+                txt6.Text = NEO_SYNOLO_FPA.ToString("0.00");
             }
 
             if (txtTaxRate.Text == "13.00" || txtTaxRate.Text == "13")
@@ -331,33 +331,33 @@ namespace zallelio.UI
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
                 var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
-                var ff1 = Convert.ToDecimal(txtTaxRate.Text);
-                var ff = (GINOMENO * ff1) / 100;
-                var ddf = Convert.ToDecimal(txt13.Text);
-                var dfd = ddf - ff;
-                txt13.Text = dfd.ToString("0.00");
+                var SYNTELESTIS = Convert.ToDecimal(txtTaxRate.Text);
+                var FPA = (GINOMENO * SYNTELESTIS) / 100;
+                var SYNOLO_FPA = Convert.ToDecimal(txt13.Text);
+                var NEO_SYNOLO_FPA = SYNOLO_FPA - FPA;
+                txt13.Text = NEO_SYNOLO_FPA.ToString("0.00");
             }
             if (txtTaxRate.Text == "24.00" || txtTaxRate.Text == "24")
             {
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
                 var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
-                var ff1 = Convert.ToDecimal(txtTaxRate.Text);
-                var ff = (GINOMENO * ff1) / 100;
-                var ddf = Convert.ToDecimal(txt24.Text);
-                var dfd = ddf - ff;
-                txt24.Text =  dfd.ToString("0.00");
+                var SYNTELESTIS = Convert.ToDecimal(txtTaxRate.Text);
+                var FPA = (GINOMENO * SYNTELESTIS) / 100;
+                var SYNOLO_FPA = Convert.ToDecimal(txt24.Text);
+                var NEO_SYNOLO_FPA = SYNOLO_FPA - FPA;
+                txt24.Text =  NEO_SYNOLO_FPA.ToString("0.00");
             }
             if (txtTaxRate.Text == "0.00" || txtTaxRate.Text == "0")
             {
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
                 var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
-                var ff1 = Convert.ToDecimal(txtTaxRate.Text);
-                var ff = (GINOMENO * ff1) / 100;
-                var ddf = Convert.ToDecimal(txt0.Text);
-                var dfd = ddf - ff;
-                txt0.Text = dfd.ToString("0.00");
+                var SYNTELESTIS = Convert.ToDecimal(txtTaxRate.Text);
+                var FPA = (GINOMENO * SYNTELESTIS) / 100;
+                var SYNOLO_FPA = Convert.ToDecimal(txt0.Text);
+                var NEO_SYNOLO_FPA = SYNOLO_FPA - FPA;
+                txt0.Text = NEO_SYNOLO_FPA.ToString("0.00");
             }
             // The 9% line's VAT is taken from the same box as 13%, and the 17% line's VAT from the
             // same box as 24%. Each box therefore holds a combined sum for two rates.
@@ -366,22 +366,22 @@ namespace zallelio.UI
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
                 var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
-                var ff1 = Convert.ToDecimal(txtTaxRate.Text);
-                var ff = (GINOMENO * ff1) / 100;
-                var ddf = Convert.ToDecimal(txt13.Text);
-                var dfd = ddf - ff;
-                txt13.Text =  dfd.ToString("0.00");
+                var SYNTELESTIS = Convert.ToDecimal(txtTaxRate.Text);
+                var FPA = (GINOMENO * SYNTELESTIS) / 100;
+                var SYNOLO_FPA = Convert.ToDecimal(txt13.Text);
+                var NEO_SYNOLO_FPA = SYNOLO_FPA - FPA;
+                txt13.Text =  NEO_SYNOLO_FPA.ToString("0.00");
             }
             if (txtTaxRate.Text == "17.00" || txtTaxRate.Text == "17")
             {
                 var PROTOS = Convert.ToDecimal(txtPrice.Text);
                 var DIPLOS = Convert.ToDecimal(txtQuantity.Text);
                 var GINOMENO = PROTOS * DIPLOS * (100 - ekptp) / 100;
-                var ff1 = Convert.ToDecimal(txtTaxRate.Text);
-                var ff = (GINOMENO * ff1) / 100;
-                var ddf = Convert.ToDecimal(txt24.Text);
-                var dfd = ddf - ff;
-                txt24.Text =  dfd.ToString("0.00");
+                var SYNTELESTIS = Convert.ToDecimal(txtTaxRate.Text);
+                var FPA = (GINOMENO * SYNTELESTIS) / 100;
+                var SYNOLO_FPA = Convert.ToDecimal(txt24.Text);
+                var NEO_SYNOLO_FPA = SYNOLO_FPA - FPA;
+                txt24.Text =  NEO_SYNOLO_FPA.ToString("0.00");
             }
 
 
@@ -436,13 +436,10 @@ namespace zallelio.UI
                 txtDiscount.Text = "0";
                 txtDiscountEuro.Text = "0.00";
 
-                Decimal total01 = t + u + a + s;
-
                 // The discount handlers already put the VAT into txtTotal.
                 Decimal TotalFile = decimal.Parse(txtTotal.Text);
-                Decimal total4 = TotalFile;
 
-                txtTotal.Text = (total4).ToString();
+                txtTotal.Text = (TotalFile).ToString();
 
             }
 
@@ -516,9 +513,9 @@ namespace zallelio.UI
                 // is no number, such as "-", counts as no discount until then.
                 var subtotals = decimal.Parse(txtSubtotal.Text) + decimal.Parse(textBox19.Text);
 
-                decimal discounteuro;
-                decimal.TryParse(txtDiscount.Text, out discounteuro);
-                var discount = (100 - discounteuro) / 100 * subtotals;
+                decimal discountper;
+                decimal.TryParse(txtDiscount.Text, out discountper);
+                var discount = (100 - discountper) / 100 * subtotals;
                 txtTotal.Text = discount.ToString();
 
                 var disscouteuro = subtotals - discount;
@@ -560,9 +557,9 @@ namespace zallelio.UI
         /// </summary>
         private void TxtDiscountEuro_TextChanged(object sender, EventArgs e)
         {
-            var disper = txtDiscountEuro.Text;
+            var diseuro = txtDiscountEuro.Text;
 
-            if (disper == "")
+            if (diseuro == "")
             {
                 this.txtDiscountEuro.Clear();
             }
@@ -576,11 +573,11 @@ namespace zallelio.UI
                 var discount = subtotals - discounteuro;
                 txtTotal.Text = discount.ToString();
 
-                double discountper;
+                double discountamount;
                 // Rewriting the amount as two decimals fires this handler again; the second pass
                 // computes the same total and writes the same text, so it stops.
-                double.TryParse(txtDiscountEuro.Text, out discountper);
-                txtDiscountEuro.Text = discountper.ToString("0.00");
+                double.TryParse(txtDiscountEuro.Text, out discountamount);
+                txtDiscountEuro.Text = discountamount.ToString("0.00");
 
             }
         }
@@ -681,9 +678,9 @@ namespace zallelio.UI
             txtQuantity.Text = dataGridView1.Rows[_row].Cells[4].Value.ToString();
             comboBox3.Text = dataGridView1.Rows[_row].Cells[3].Value.ToString();
         }
-        public void TEST(string test)
+        public void SetAfmEkdoti(string afm)
         {
-            lblafmekdoti.Text = test;
+            lblafmekdoti.Text = afm;
         }
 
         /// <summary>

@@ -711,8 +711,8 @@ namespace zallelio.UI
             }
             else
             {
-                string priceload = txtBarcode.Text;
-                if (priceload == "")
+                string input = txtBarcode.Text;
+                if (input == "")
                 {
                     txtProductName.Text = "";
                     txtPrice.Text = "";
