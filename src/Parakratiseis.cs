@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace zallelio.UI
 {
     /// <summary>
-    /// Withholdings screen that POS_Invoice opens; it has no content of its own yet.
+    /// Withholdings screen that POS_Invoice opens; it has no content of its own.
     /// </summary>
     public class Parakratiseis : Form
     {

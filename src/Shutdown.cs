@@ -6,7 +6,7 @@ namespace zallelio.UI
 {
     /// <summary>
     /// Shutdown screen that POS_Invoice and Retail open from their shutdown picture; it has no
-    /// content of its own yet.
+    /// content of its own.
     /// </summary>
     public class Shutdown : Form
     {
