@@ -114,7 +114,7 @@ namespace zallelio.UI
             dgv6.Visible = false;
             timer4.Start();
             timer4.Interval = 1100;
-            DataTable dt234 = ddal.Select();
+            DataTable dtDecimal = ddal.Select();
             tabControl1.BackColor = Color.Gainsboro;
             label73.Visible = false;
             txtBarcode.Visible = true;
@@ -449,7 +449,7 @@ namespace zallelio.UI
                 string textbox = label22.Text;
                 using (SqlConnection connection = new SqlConnection(myconnstrng))
                 {
-                    DataTable dt234567 = new DataTable();
+                    DataTable dt = new DataTable();
                     try
                     {
                         connection.Open();
@@ -458,7 +458,7 @@ namespace zallelio.UI
                         SqlCommand command = new SqlCommand(query, connection);
                         command.Parameters.AddWithValue("@phone", textbox);
                         SqlDataAdapter da = new SqlDataAdapter(command);
-                        da.Fill(dt234567);
+                        da.Fill(dt);
                         SqlDataReader dr = command.ExecuteReader();
                         while (dr.Read())
                         {
@@ -492,7 +492,7 @@ namespace zallelio.UI
             {
                 using (SqlConnection connection = new SqlConnection(myconnstrng))
                 {
-                    DataTable dt2345677 = new DataTable();
+                    DataTable dt = new DataTable();
                     try
                     {
                         connection.Open();
@@ -500,7 +500,7 @@ namespace zallelio.UI
                           + @"Τηλέφωνο= 'Τηλέφωνο'";
                         SqlCommand command = new SqlCommand(query, connection);
                         SqlDataAdapter da = new SqlDataAdapter(command);
-                        da.Fill(dt2345677);
+                        da.Fill(dt);
                     }
                     catch (Exception ex)
                     {
@@ -644,8 +644,8 @@ namespace zallelio.UI
 
         private void TextBox27_TextChanged(object sender, EventArgs e) //TextBox : Ποσό Πληρωμής
         {
-            String phone1 = textBox27.Text;
-            if (phone1 == "")
+            String paidText = textBox27.Text;
+            if (paidText == "")
             {
                 textBox27.Clear();
             }
@@ -657,8 +657,8 @@ namespace zallelio.UI
                 decimal total = decimal.Parse(txtTotal.Text);
                 // Change = paid - total, so 20.00 paid on 13.40 gives 6.60. Underpayment gives a
                 // negative value.
-                decimal yphresiespistothike = paid - total;
-                textBox28.Text = yphresiespistothike.ToString();
+                decimal resta = paid - total;
+                textBox28.Text = resta.ToString();
             }
             double paid1;
             // The box is rewritten on every change, so typing "5" turns into "5.00". Text that
@@ -851,15 +851,15 @@ namespace zallelio.UI
             // The amount removed is the selected line's price and quantity, whatever the edit
             // boxes hold. With price 2.50 and quantity 2, a subtotal of 10.00 becomes 5.00 and a
             // label18 of 3.00 becomes 1.00.
-            decimal rateq1 = Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[1].Value);
-            decimal rateq2 = Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[4].Value);
+            decimal price = Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[1].Value);
+            decimal qty = Convert.ToDecimal(dataGridView1.CurrentRow?.Cells[4].Value);
             string tax = txtTaxRate.Text;
             string series = comboBox3.Text;
-            decimal calc1 = rateq1 * rateq2;
+            decimal calc1 = price * qty;
             decimal subtotal1 = decimal.Parse(txtSubtotal.Text);
             subtotal1 -= calc1;
-            decimal kwdsyolam = decimal.Parse(label18.Text);
-            kwdsyolam -= rateq2;
+            decimal totalQuantity = decimal.Parse(label18.Text);
+            totalQuantity -= qty;
             using (SqlConnection connection = new SqlConnection(myconnstrng))
             {
                 // label40 holds the id from grid column 6, filled when a row is selected.
@@ -896,7 +896,7 @@ namespace zallelio.UI
                 dataGridView1.Rows.Clear();
                 using (SqlConnection connection = new SqlConnection(myconnstrng))
                 {
-                    string id = label22.Text;
+                    string phone = label22.Text;
                     DataTable dt = new DataTable();
                     try
                     {
@@ -904,7 +904,7 @@ namespace zallelio.UI
                         string query = "SELECT * FROM tbl_TempPOS WHERE "
                           + @"Τηλέφωνο=@phone";
                         SqlCommand command = new SqlCommand(query, connection);
-                        command.Parameters.AddWithValue("@phone", id);
+                        command.Parameters.AddWithValue("@phone", phone);
                         SqlDataAdapter da = new SqlDataAdapter(command);
                         da.Fill(dt);
                         SqlDataReader dr = command.ExecuteReader();
@@ -925,7 +925,7 @@ namespace zallelio.UI
                     }
                 }
                 txtSubtotal.Text = subtotal1.ToString();
-                label18.Text = kwdsyolam.ToString();
+                label18.Text = totalQuantity.ToString();
                 textBox16.Text = "";
                 txtProductName.Text = "";
                 txtDiscount.Text = "0";

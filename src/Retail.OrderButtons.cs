@@ -794,8 +794,8 @@ namespace zallelio.UI
                 // 24% gives 1.9354838709677419354838709677, and that text is what gets saved as
                 // the tax amount.
                 lblPosoFPA.Text = tax3.ToString();
-                decimal ttmhma = pr1 - tax3;
-                lblKathariaksia.Text = ttmhma.ToString();
+                decimal kathariaksia = pr1 - tax3;
+                lblKathariaksia.Text = kathariaksia.ToString();
                 // Each modifier text lights its own button. The texts, including the trailing
                 // space, must match lblME exactly.
                 if (lblME.Text == "-> ΜΕ ")

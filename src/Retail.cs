@@ -173,8 +173,7 @@ namespace zallelio.UI
 
             using (var myconn = new SqlConnection(myconnstrng))
             {
-                // The key here is the modifier group from label47, not a barcode.
-                var barcode = label47.Text;
+                var modifierGroup = label47.Text;
 
                 var subcatdt = new DataTable();
                 try
@@ -182,7 +181,7 @@ namespace zallelio.UI
                     myconn.Open();
                     var subcatQuery = "SELECT Περιγραφή, Τιμή, ΦΠΑ, Ποσότητα, Τμήμα, Ομάδα, Μον_Μέτρησης, Stock FROM Nemesis_system.dbo.tbl_Extras WHERE Ομάδα = @barcode";
                     var subCommand = new SqlCommand(subcatQuery, myconn);
-                    subCommand.Parameters.AddWithValue("@barcode", barcode);
+                    subCommand.Parameters.AddWithValue("@barcode", modifierGroup);
                     var subDataAdapter = new SqlDataAdapter(subCommand);
                     subDataAdapter.Fill(subcatdt);
                     var reader = subCommand.ExecuteReader();
@@ -296,7 +295,7 @@ namespace zallelio.UI
                             dataGridView1.Rows.Clear();
 
                             SqlConnection myconn1 = new SqlConnection(myconnstrng);
-                            var products = label22.Text;
+                            var phone = label22.Text;
                             DataTable dt9 = new DataTable();
                             try
                             {
@@ -306,7 +305,7 @@ namespace zallelio.UI
                                 // therefore decides what each grid column shows.
                                 string query9 = "SELECT * FROM tbl_TempPOS WHERE Τηλέφωνο=@products";
                                 SqlCommand cmd1 = new SqlCommand(query9, myconn1);
-                                cmd1.Parameters.AddWithValue("@products", products);
+                                cmd1.Parameters.AddWithValue("@products", phone);
                                 SqlDataAdapter da9 = new SqlDataAdapter(cmd1);
                                 da9.Fill(dt9);
                                 SqlDataReader myReader = cmd1.ExecuteReader();
@@ -383,14 +382,14 @@ namespace zallelio.UI
                             dataGridView1.Rows.Clear();
 
                             SqlConnection myconn1 = new SqlConnection(myconnstrng);
-                            var products = label22.Text;
+                            var phone = label22.Text;
                             DataTable dt9 = new DataTable();
                             try
                             {
                                 myconn1.Open();
                                 string query9 = "SELECT * FROM tbl_TempPOS WHERE Τηλέφωνο=@products";
                                 SqlCommand cmd1 = new SqlCommand(query9, myconn1);
-                                cmd1.Parameters.AddWithValue("@products", products);
+                                cmd1.Parameters.AddWithValue("@products", phone);
                                 SqlDataAdapter da9 = new SqlDataAdapter(cmd1);
                                 da9.Fill(dt9);
                                 SqlDataReader myReader = cmd1.ExecuteReader();
