@@ -19,10 +19,10 @@ namespace zallelio.UI
 
         public void pd_FiscalReceiptA4(object sender, PrintPageEventArgs ev)
         {
-            int constr3 = 4100;
+            int sleepTime = 4100;
             // Blocks the calling thread for 4.1 seconds before the device's reply file is opened.
             // Every page render pays this delay.
-            Thread.Sleep(constr3);
+            Thread.Sleep(sleepTime);
             try
             {
                 int count = 0;
@@ -127,9 +127,9 @@ namespace zallelio.UI
                         ev.HasMorePages = true;
                         return;
                     }
-                    string data3 = dataGridView1.Rows[i].Cells[4].Value.ToString();
+                    string rfQuantity = dataGridView1.Rows[i].Cells[4].Value.ToString();
 
-                    string fRowQuantity = dataGridView1.Rows[i].Cells[1].Value.ToString();
+                    string rfPrice = dataGridView1.Rows[i].Cells[1].Value.ToString();
 
                     string rfTxticket = dataGridView1.Rows[i].Cells[0].Value.ToString();
 
@@ -145,13 +145,12 @@ namespace zallelio.UI
                     }
                     else
                     {
-                        string pAFM = rfTxticket;
-                        g.DrawString(pAFM, new Font("Arial", 10, FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + Offset);
+                        g.DrawString(rfTxticket, new Font("Arial", 10, FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + Offset);
                         Offset = Offset + (int)fontHeight;
 
                         // Column 4 is printed before "Τιμή:" and column 1 after it. Column 2 is
                         // shown as the VAT percentage.
-                        g.DrawString("* " + data3 + "  x  Τιμή: " + fRowQuantity + "  |  ΦΠΑ: " + rfTax + "%", new Font("Arial", 9, FontStyle.Italic), new SolidBrush(Color.Black), startX, startY + Offset);
+                        g.DrawString("* " + rfQuantity + "  x  Τιμή: " + rfPrice + "  |  ΦΠΑ: " + rfTax + "%", new Font("Arial", 9, FontStyle.Italic), new SolidBrush(Color.Black), startX, startY + Offset);
                         Offset = Offset + (int)fontHeight + 1;
 
                     }

@@ -65,15 +65,15 @@ namespace zallelio.UI
             grobj.DrawString("ΧEΙΡΙΣΤΗΣ: " + lblClerk.Text, new System.Drawing.Font("Arial", 7, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += 20;
             grobj.DrawString("                                   ", new System.Drawing.Font("Courier New", 10, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += 12;
             grobj.DrawString("----------------------------------", font, new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += (int)fontHeight + 5;
-            String Test = "             Στοιχεία Πελάτη :".PadRight(19);
-            grobj.DrawString(Test, new System.Drawing.Font("Arial", 12, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += (int)fontHeight;
+            String customerHeader = "             Στοιχεία Πελάτη :".PadRight(19);
+            grobj.DrawString(customerHeader, new System.Drawing.Font("Arial", 12, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += (int)fontHeight;
             grobj.DrawString("----------------------------------", font, new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += (int)fontHeight;
             grobj.DrawString("Επωνυμία: " + button18.Text, new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Regular), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += 15;
             grobj.DrawString("Διεύθυνση: " + label21.Text, new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Regular), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += 15;
             grobj.DrawString("Τηλέφωνο: " + label22.Text, new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Regular), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += 20;
             grobj.DrawString("----------------------------------", font, new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += 12;
-            String Test1 = "              Στοιχεία Παρ/κού :".PadRight(19);
-            grobj.DrawString(Test1, new System.Drawing.Font("Arial", 12, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += (int)fontHeight;
+            String receiptHeader = "              Στοιχεία Παρ/κού :".PadRight(19);
+            grobj.DrawString(receiptHeader, new System.Drawing.Font("Arial", 12, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += (int)fontHeight;
             grobj.DrawString("----------------------------------", font, new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + startY); startY += (int)fontHeight + 5;
 
             int RecordCount = dataGridView1.Rows.Count;
@@ -97,8 +97,7 @@ namespace zallelio.UI
                 }
                 else
                 {
-                    string line = Production;
-                    grobj.DrawString(line, new System.Drawing.Font("Arial", 10, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Red), Left, Top + startY);
+                    grobj.DrawString(Production, new System.Drawing.Font("Arial", 10, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Red), Left, Top + startY);
                     startY += (int)fontHeight;
                     grobj.DrawString("* " + Qty + "  x" + "  Τιμή: " + Price + "  |  " + "ΦΠΑ: " + VatCodes + "%", new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Italic), new System.Drawing.SolidBrush(System.Drawing.Color.Red), Left, Top + startY);
                     startY += (int)fontHeight + 1;
@@ -189,7 +188,7 @@ namespace zallelio.UI
                 Yvalue = Yvalue + (int)fontHeight + 2;
                 int RecordCount = dataGridView1.Rows.Count;
                 // Same row rules as the plain layout: the last grid row is skipped, and discount
-                // rows must be at least 24 characters long.
+                // rows print at most 24 characters.
                 for (int i = 0; i < RecordCount - 1; i++)
                 {
                     string Qty = dataGridView1.Rows[i].Cells[4].Value.ToString();
@@ -205,8 +204,7 @@ namespace zallelio.UI
                     }
                     else
                     {
-                        string line = Production;
-                        grobj.DrawString(line, new System.Drawing.Font("Arial", 10, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + Yvalue);
+                        grobj.DrawString(Production, new System.Drawing.Font("Arial", 10, System.Drawing.FontStyle.Bold), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + Yvalue);
                         Yvalue += (int)fontHeight;
                         grobj.DrawString("* " + Qty + "  x" + "  Τιμή: " + Price + "  |  " + "ΦΠΑ: " + VatCodes + "%", new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Italic), new System.Drawing.SolidBrush(System.Drawing.Color.Black), Left, Top + Yvalue);
                         Yvalue = Yvalue + (int)fontHeight + 1;

@@ -81,8 +81,8 @@ namespace zallelio.UI
                 try
                 {
                     conn.Open();
-                    string myselectQuery = "DELETE FROM Nemesis_system.dbo.tbl_TempPOS WHERE Τηλέφωνο=@phone";
-                    SqlCommand cmd = new SqlCommand(myselectQuery, conn);
+                    string query = "DELETE FROM Nemesis_system.dbo.tbl_TempPOS WHERE Τηλέφωνο=@phone";
+                    SqlCommand cmd = new SqlCommand(query, conn);
                     cmd.Parameters.AddWithValue("@phone", phoneDatasource);
                     SqlDataAdapter adp2 = new SqlDataAdapter(cmd);
                     // Fill runs the DELETE. No rows come back, so dtablephone stays empty.
@@ -301,9 +301,7 @@ namespace zallelio.UI
                     }
                     else
                     {
-                        string desc = product;
-
-                        graphics.DrawString(desc, new Font("Arial", 10, FontStyle.Bold), new SolidBrush(Color.Red), xPoint, yPoint + offset);
+                        graphics.DrawString(product, new Font("Arial", 10, FontStyle.Bold), new SolidBrush(Color.Red), xPoint, yPoint + offset);
 
                         offset = offset + (int)systemFontHeight; //Gap between lines
                         graphics.DrawString(
@@ -427,8 +425,7 @@ namespace zallelio.UI
                 }
                 else
                 {
-                    string desc = product;
-                    graphics.DrawString(desc, new Font("Arial", 10, FontStyle.Bold), new SolidBrush(Color.Red), xPoint, yPoint + offset);
+                    graphics.DrawString(product, new Font("Arial", 10, FontStyle.Bold), new SolidBrush(Color.Red), xPoint, yPoint + offset);
                     offset = offset + (int)systemFontHeight; //Gap between lines
                     graphics.DrawString(
                         "* Ποσ/τα: " + quantity + "  x  " +

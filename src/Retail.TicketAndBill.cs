@@ -138,8 +138,7 @@ namespace zallelio.UI
                     // space.
                     if (this.dataGridView1.Rows[i].Cells[2].Value.ToString() == "13.00")
                     {
-                        string line1 = item_name;
-                        g.DrawString(line1, new Font("Arial", 10.0f, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Red), left, top + height);
+                        g.DrawString(item_name, new Font("Arial", 10.0f, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Red), left, top + height);
                         // Steps use the Courier New 12 height even though these lines are Arial.
                         // Each item takes 2 × (int)lineHeight + 1 px.
                         height = height + (int)lineHeight;
@@ -195,7 +194,7 @@ namespace zallelio.UI
 
         /// <summary>
         /// PrintPage handler for the customer bill. The layout mirrors the ticket, but the receipt
-        /// number is not in the header and the address line follows the name by only 8 px.
+        /// number is not in the header.
         /// </summary>
         public void pd_Apodeixeis(object sender, PrintPageEventArgs ev)
         {
@@ -279,10 +278,9 @@ namespace zallelio.UI
                 {
 
                     /*--------------------------------------------------------*/
-                    string line1 = item_name;
                     // Unlike the ticket, the bill has no VAT filter. Every row without "  -" gets
                     // a name line and a quantity/price/VAT line.
-                    g.DrawString(line1, new Font("Arial", 10.0f, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Red), left, top + height);
+                    g.DrawString(item_name, new Font("Arial", 10.0f, System.Drawing.FontStyle.Bold), new SolidBrush(Color.Red), left, top + height);
                     height = height + (int)lineHeight;
                     string line2 = "* Ποσ/τα: " + item_quantity + "  x  Τιμή: " + item_totalprice + "  |  ΦΠΑ: " + item_vat + "%";
                     g.DrawString(line2, new Font("Arial", 9.0f, System.Drawing.FontStyle.Italic), new SolidBrush(Color.Red), left, top + height);
