@@ -26,9 +26,7 @@ namespace zallelio.UI
                             // below leaves the caller ID labels unchanged.
                             if (this.txtReceive.Lines.Length != 0)
                                 str = this.txtReceive.Lines[5];
-                            string str2 = "";
-                            str2 = str.ToString();
-                            str = str2.Substring(5);
+                            str = str.Substring(5);
                             // The first five characters are dropped, so the line must be at least
                             // 15 characters long; a 15-character line yields a 10-character
                             // number.
@@ -62,9 +60,7 @@ namespace zallelio.UI
                             // least 15 characters long, or the exception is swallowed.
                             if (this.txtReceive.Lines.Length != 0)
                                 str3 = this.txtReceive.Lines[5];
-                            string str4 = "";
-                            str4 = str3.ToString();
-                            str3 = str4.Substring(5);
+                            str3 = str3.Substring(5);
                             if (str3.Length >= 10)
                             {
                                 this.lblphonenumber.Text = str3.ToString();
