@@ -535,7 +535,7 @@ namespace zallelio.DAL
       
 
         //Standard Function to get Product Stock
-        public decimal GetProductQty(int ProductName)
+        public decimal GetProductQty(int ProductID)
         {
 
             // Returns 0 when no row matches. A failed query is thrown to the caller, so that no
@@ -550,7 +550,7 @@ namespace zallelio.DAL
 
                 string sql = "SELECT Ποσότητα FROM tbl_products WHERE Αριθμός = @Αριθμός";
                 SqlCommand cmd = new SqlCommand(sql,conn);
-                cmd.Parameters.AddWithValue("@Αριθμός", ProductName);
+                cmd.Parameters.AddWithValue("@Αριθμός", ProductID);
                 SqlDataAdapter sda = new SqlDataAdapter(cmd);
 
                 conn.Open();
@@ -579,7 +579,7 @@ namespace zallelio.DAL
         }
 
         //Standard function to Update product Quantity
-        public bool UpdateQuantity(int ProductName, decimal Stock)
+        public bool UpdateQuantity(int ProductID, decimal Stock)
         {
             // Writes an absolute quantity, not a delta, to the row in tbl_products with this
             // Αριθμός. It returns false when no such row exists.
@@ -594,7 +594,7 @@ namespace zallelio.DAL
                 SqlCommand cmd = new SqlCommand(sql, conn);
                 //create sql parameters ana value for our parameters
                 cmd.Parameters.AddWithValue("@Ποσότητα", Stock);
-                cmd.Parameters.AddWithValue("@Αριθμός", ProductName);
+                cmd.Parameters.AddWithValue("@Αριθμός", ProductID);
                //open database connection
                 conn.Open();
 
@@ -661,9 +661,9 @@ namespace zallelio.DAL
         }
 
         //Standard function to Decrease Product Quantity
-        public bool DecreaseProduct(int ProductName, decimal Stock)
+        public bool DecreaseProduct(int ProductID, decimal Qty)
         {
-            // Example: a stored 10 minus a Stock of 3 writes 7. There is no lower bound, so a
+            // Example: a stored 10 minus a Qty of 3 writes 7. There is no lower bound, so a
             // stored 2 minus 5 writes -3.
             bool isSuccess = false;
 
@@ -671,13 +671,13 @@ namespace zallelio.DAL
             try
             {
                 //get or first or current quantity stock
-                decimal CurrentQuantity = GetProductQty(ProductName);
+                decimal CurrentQuantity = GetProductQty(ProductID);
 
                 //Minus the stock by our current quantity
-                decimal NewQuantity = CurrentQuantity - Stock;
+                decimal NewQuantity = CurrentQuantity - Qty;
 
                 //call UpdateQuantity
-                isSuccess = UpdateQuantity(ProductName, NewQuantity);
+                isSuccess = UpdateQuantity(ProductID, NewQuantity);
 
             }
             //συλληψη σφαλματων και μεταβλητη μυνημα καταστροφης ως ex
