@@ -115,7 +115,7 @@ namespace zallelio.Tests
             return string.Join(" ", new[] { "txtSubtotal", "txt24", "txt13", "textBox19", "txtTotal" }.Select(n => Text(inv, n)));
         }
 
-        // ---- issue 5: the screen opens from the menu ----
+        // ---- the screen opens from the menu ----
 
         [Fact]
         public void WholesaleOpensTheInvoiceWithTheFirstTypesNextNumber()
@@ -171,7 +171,7 @@ namespace zallelio.Tests
             Done();
         }
 
-        // ---- issue 8: the editing jobs ----
+        // ---- the editing jobs ----
 
         [Fact]
         public void ChoosingTheCustomerShowsDetailsBalancePaymentAndLastDocument()

@@ -14,7 +14,7 @@ using zallelio.UI;
 namespace zallelio.Tests
 {
     /// <summary>
-    /// The retail screen's sales jobs (issue 6), each started from the main menu as a person would:
+    /// The retail screen's sales jobs, each started from the main menu as a person would:
     /// product buttons and extras, typed items, lines, discounts and payment, the receipt, delivery
     /// orders with their tickets, and the switches that leave the screen.
     /// </summary>
