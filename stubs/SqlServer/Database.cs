@@ -204,7 +204,7 @@ namespace SqlServerStandIn
                         while (!t[k].Is("(")) k++;
                         var cols = new List<string>();
                         for (k++; !t[k].Is(")"); k++)
-                            if (t[k].Kind == K.Word && !t[k].Is("ASC") && !t[k].Is("DESC") || t[k].Kind == K.Ident) cols.Add(Quote(t[k].Text, '"'));
+                            if (t[k].Kind == TokKind.Word && !t[k].Is("ASC") && !t[k].Is("DESC") || t[k].Kind == TokKind.Ident) cols.Add(Quote(t[k].Text, '"'));
                         if (t[s].Is("PRIMARY")) keys.AddRange(cols); else ddl.Add("UNIQUE (" + string.Join(", ", cols) + ")");
                         continue;
                     }
@@ -258,7 +258,7 @@ namespace SqlServerStandIn
             var sb = new StringBuilder();
             for (int i = 0; i < t.Count; i++)
                 if (t[i].Is("GETDATE")) { sb.Append(Translator.Now); i += 2; }
-                else sb.Append(t[i].Kind == K.Str ? Quote(t[i].Text, '\'') : t[i].Text);
+                else sb.Append(t[i].Kind == TokKind.Str ? Quote(t[i].Text, '\'') : t[i].Text);
             return sb.ToString();
         }
 
@@ -284,9 +284,9 @@ namespace SqlServerStandIn
             }
             else if (n.Then != null)
             {
-                var q = new List<Tok> { new Tok(K.Word, "SELECT"), new Tok(K.Word, "CASE"), new Tok(K.Word, "WHEN") };
+                var q = new List<Tok> { new Tok(TokKind.Word, "SELECT"), new Tok(TokKind.Word, "CASE"), new Tok(TokKind.Word, "WHEN") };
                 q.AddRange(n.Toks);
-                q.AddRange(new[] { new Tok(K.Word, "THEN"), new Tok(K.Num, "1"), new Tok(K.Word, "ELSE"), new Tok(K.Num, "0"), new Tok(K.Word, "END") });
+                q.AddRange(new[] { new Tok(TokKind.Word, "THEN"), new Tok(TokKind.Num, "1"), new Tok(TokKind.Word, "ELSE"), new Tok(TokKind.Num, "0"), new Tok(TokKind.Word, "END") });
                 if ((long)Statement(q, vars).Rows[0][0] == 1) Exec(n.Then, vars, results);
                 else if (n.Else != null) Exec(n.Else, vars, results);
             }

@@ -9,15 +9,15 @@ using Mono.Data.Sqlite;
 
 namespace SqlServerStandIn
 {
-    enum K { Word, Ident, Str, Num, Var, Op }
+    enum TokKind { Word, Ident, Str, Num, Var, Op }
 
     class Tok
     {
-        public readonly K Kind;
+        public readonly TokKind Kind;
         public readonly string Text;
-        public Tok(K kind, string text) { Kind = kind; Text = text; }
-        public bool Is(string s) { return (Kind == K.Word || Kind == K.Op) && string.Equals(Text, s, StringComparison.OrdinalIgnoreCase); }
-        public bool IsName { get { return Kind == K.Word || Kind == K.Ident; } }
+        public Tok(TokKind kind, string text) { Kind = kind; Text = text; }
+        public bool Is(string s) { return (Kind == TokKind.Word || Kind == TokKind.Op) && string.Equals(Text, s, StringComparison.OrdinalIgnoreCase); }
+        public bool IsName { get { return Kind == TokKind.Word || Kind == TokKind.Ident; } }
     }
 
     static class Lexer
@@ -51,7 +51,7 @@ namespace SqlServerStandIn
                         }
                         sb.Append(s[j++]);
                     }
-                    list.Add(new Tok(c == '\'' ? K.Str : K.Ident, sb.ToString()));
+                    list.Add(new Tok(c == '\'' ? TokKind.Str : TokKind.Ident, sb.ToString()));
                     i = j + 1;
                     continue;
                 }
@@ -59,7 +59,7 @@ namespace SqlServerStandIn
                 {
                     int j = i + 1;
                     while (j < s.Length && (char.IsLetterOrDigit(s[j]) || "_@#$".IndexOf(s[j]) >= 0)) j++;
-                    list.Add(new Tok(c == '@' ? K.Var : K.Word, s.Substring(i, j - i)));
+                    list.Add(new Tok(c == '@' ? TokKind.Var : TokKind.Word, s.Substring(i, j - i)));
                     i = j;
                     continue;
                 }
@@ -73,13 +73,13 @@ namespace SqlServerStandIn
                         if (j < s.Length && (s[j] == '+' || s[j] == '-')) j++;
                         while (j < s.Length && char.IsDigit(s[j])) j++;
                     }
-                    list.Add(new Tok(K.Num, s.Substring(i, j - i)));
+                    list.Add(new Tok(TokKind.Num, s.Substring(i, j - i)));
                     i = j;
                     continue;
                 }
                 string two = s.Substring(i, Math.Min(2, s.Length - i));
                 bool pair = two == "<=" || two == ">=" || two == "<>" || two == "!=";
-                list.Add(new Tok(K.Op, pair ? two : c.ToString()));
+                list.Add(new Tok(TokKind.Op, pair ? two : c.ToString()));
                 i += pair ? 2 : 1;
             }
             return list;
@@ -146,7 +146,7 @@ namespace SqlServerStandIn
                 if (k.Is("(")) depth++;
                 else if (k.Is(")")) depth--;
                 else if (depth == 0 && k.Is(";")) return i;
-                if (depth > 0 || k.Kind != K.Word) continue;
+                if (depth > 0 || k.Kind != TokKind.Word) continue;
                 string w = k.Text.ToUpperInvariant();
                 if (w == "CASE") cases++;
                 else if (w == "END" && cases > 0) cases--;
@@ -238,7 +238,7 @@ namespace SqlServerStandIn
                     }
                 }
             }
-            Kind = t.Count > 0 && t[0].Kind == K.Word ? t[0].Text.ToUpperInvariant() : "";
+            Kind = t.Count > 0 && t[0].Kind == TokKind.Word ? t[0].Text.ToUpperInvariant() : "";
             if (Kind == "INSERT") Insert();
             else if (Kind == "UPDATE") Update();
             else if (Kind == "SELECT") Select();
@@ -254,7 +254,7 @@ namespace SqlServerStandIn
             return tb;
         }
 
-        static bool IsValue(Tok k) { return k.Kind == K.Str || k.Kind == K.Num || k.Kind == K.Var; }
+        static bool IsValue(Tok k) { return k.Kind == TokKind.Str || k.Kind == TokKind.Num || k.Kind == TokKind.Var; }
 
         // INSERT [INTO] t [(cols)] VALUES (...), (...): each plain value is converted to its column's type.
         void Insert()
@@ -341,7 +341,7 @@ namespace SqlServerStandIn
                     replace[a] = string.Join(", ", tables[0].Columns.Select(c => Database.Quote(c.Name, '"')));
                 if (last.Is("*")) continue;
                 bool aliased = len >= 2 && last.IsName && !Reserved.Contains(last.Text.ToUpperInvariant())
-                    && (t[e - 2].Is("AS") || t[e - 2].Kind != K.Op || t[e - 2].Is(")"));
+                    && (t[e - 2].Is("AS") || t[e - 2].Kind != TokKind.Op || t[e - 2].Is(")"));
                 if (!aliased && (len == 1 && last.IsName || len == 3 && t[a].IsName && t[a + 1].Is(".") && last.IsName)) continue;
                 string alias = aliased ? last.Text : "__e" + n++;
                 if (!aliased) after[e - 1] = " AS \"" + alias + "\"";
@@ -406,7 +406,7 @@ namespace SqlServerStandIn
             return sb.ToString();
         }
 
-        Tok At(int i) { return i >= 0 && i < t.Count ? t[i] : new Tok(K.Op, ""); }
+        Tok At(int i) { return i >= 0 && i < t.Count ? t[i] : new Tok(TokKind.Op, ""); }
 
         string Emit(ref int i)
         {
@@ -417,17 +417,17 @@ namespace SqlServerStandIn
             if (slots.TryGetValue(i, out slot)) return Bind(Database.ToColumn(Value(k), slot));
             switch (k.Kind)
             {
-                case K.Str: return Database.Quote(k.Text, '\'');
-                case K.Num: return k.Text;
-                case K.Var: return Var(k.Text);
-                case K.Op: return k.Text == "+" && Concat(i) ? "||" : k.Text;
+                case TokKind.Str: return Database.Quote(k.Text, '\'');
+                case TokKind.Num: return k.Text;
+                case TokKind.Var: return Var(k.Text);
+                case TokKind.Op: return k.Text == "+" && Concat(i) ? "||" : k.Text;
             }
             string up = k.Text.ToUpperInvariant(), canon = db.Canon(k.Text);
-            if (k.Kind == K.Word && At(i + 1).Is("(") && canon == null)
+            if (k.Kind == TokKind.Word && At(i + 1).Is("(") && canon == null)
             {
                 if (up == "GETDATE" && At(i + 2).Is(")")) { i += 2; return Now; }
                 if (up == "ISNULL") return "ifnull";
-                if (up == "OBJECT_ID" && At(i + 2).Kind == K.Str)
+                if (up == "OBJECT_ID" && At(i + 2).Kind == TokKind.Str)
                 {
                     string name = At(i + 2).Text;
                     Table tb = db.Table(name.Substring(name.LastIndexOf('.') + 1).Trim('[', ']'));
@@ -436,8 +436,8 @@ namespace SqlServerStandIn
                 }
                 return k.Text;
             }
-            if (k.Kind == K.Word && Reserved.Contains(up)) return k.Text;
-            if (canon == null && k.Kind == K.Word) return k.Text;   // an alias, or a wrong name that SQLite reports
+            if (k.Kind == TokKind.Word && Reserved.Contains(up)) return k.Text;
+            if (canon == null && k.Kind == TokKind.Word) return k.Text;   // an alias, or a wrong name that SQLite reports
             string q = Database.Quote(canon ?? k.Text, '"');
             // LIKE on a decimal column matches its text with the column's scale, "13.00".
             ColType c = At(i - 1).Is(".") || At(i + 1).Is(".") ? null : ColumnType(k.Text);
@@ -457,17 +457,17 @@ namespace SqlServerStandIn
         {
             Param p;
             ColType c;
-            if (k.Kind == K.Str) return 'S';
-            if (k.Kind == K.Num) return 'N';
-            if (k.Kind == K.Var) return vars.TryGetValue(k.Text, out p) && k.Text != "" ? (p.IsString ? 'S' : 'N') : '?';
+            if (k.Kind == TokKind.Str) return 'S';
+            if (k.Kind == TokKind.Num) return 'N';
+            if (k.Kind == TokKind.Var) return vars.TryGetValue(k.Text, out p) && k.Text != "" ? (p.IsString ? 'S' : 'N') : '?';
             if (k.IsName && (c = ColumnType(k.Text)) != null) return c.IsText ? 'S' : 'N';
             return '?';
         }
 
         object Value(Tok k)
         {
-            if (k.Kind == K.Str) return k.Text;
-            if (k.Kind == K.Num) return decimal.Parse(k.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
+            if (k.Kind == TokKind.Str) return k.Text;
+            if (k.Kind == TokKind.Num) return decimal.Parse(k.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
             return Variable(k.Text).Value;
         }
 
