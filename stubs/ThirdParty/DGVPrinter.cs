@@ -1,9 +1,9 @@
 // Stand-in for DGVPrinterHelper's DGVPrinter, which no package registry serves: only the members this
-// program uses (POS_Invoice's A4 printing). It really prints the grid: PrintDataGridView shows the print
-// dialog, as the library does, on the printer the caller names, and on OK prints on the pages of a
-// System.Drawing.Printing.PrintDocument the title, the subtitle, the grid's column headers and rows
-// (as many pages as the rows need, title and subtitle on each), the footer after the last row, and the
-// page numbers.
+// program uses (POS_Invoice's A4 printing, Anoiktaypoloipa's list). It really prints the grid:
+// PrintDataGridView shows the print dialog, as the library does, on the printer the caller names, and on
+// OK prints on the pages of a System.Drawing.Printing.PrintDocument the title, the subtitle, the grid's
+// column headers and rows (as many pages as the rows need, title and subtitle on each), the footer after
+// the last row, and the page numbers.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,7 +1,7 @@
 // Stand-in for the Zeroit.Framework.Button controls, which no package registry serves: only the members
-// this program uses (the properties the designers of Leitourgies, Retail and Quantity set). Each control
-// is a plain Windows Forms Button; Text, Image, ImageAlign, DialogResult, FlatStyle and Click come from it,
-// and the look properties below are kept as they are given.
+// this program uses (the properties the designers of Leitourgies, Retail, Quantity and POS_Invoice set).
+// Each control is a plain Windows Forms Button; Text, Image, ImageAlign, DialogResult, FlatStyle and
+// Click come from it, and the look properties below are kept as they are given.
 using System.Drawing;
 
 namespace Zeroit.Framework.Button
